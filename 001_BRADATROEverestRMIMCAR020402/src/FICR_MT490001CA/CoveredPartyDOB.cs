@@ -1,0 +1,109 @@
+using BRADATRO.Everest.RMIM.CA.R020402.FICR_MT490001CA;
+using System;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Exceptions;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT490001CA
+{
+    /// <summary>
+    /// CoveredPartyDOB
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("gpmr", "1.1.4684.37286")]
+    [System.Serializable()]
+    [System.ComponentModel.DescriptionAttribute("CoveredPartyDOB")]
+    [Structure(Name = "CoveredPartyDOB",StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    [Realization(Name = "ParameterItem")]
+    public class CoveredPartyDOB : InfrastructureRoot, IGraphable, IEquatable<CoveredPartyDOB>, ICloneable
+    {
+        
+        /// <summary>
+        /// Gets or sets the value for Value
+        /// </summary>
+        /// <remarks>
+        /// Covered Party Birthdate
+        /// </remarks>
+        [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
+        [System.ComponentModel.Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [Property(Name = "value", PropertyType = PropertyAttribute.AttributeAttributeType.NonStructural, SortKey = 0, Conformance = PropertyAttribute.AttributeConformanceType.Mandatory, DefaultUpdateMode = DataTypes.UpdateMode.Key, ImposeFlavorId = "TS.FULLDATE")]
+        [System.ComponentModel.Category("Mandatory")]
+        [System.ComponentModel.DescriptionAttribute("Covered Party Birthdate")]
+        [Realization(Name = "value")]
+        public DataTypes.TS Value
+        {
+            get;
+            set;
+        }
+        
+        private readonly object m_objectRefId = new object();
+
+        /// <summary>
+        /// Default .ctor
+        /// </summary>
+        public CoveredPartyDOB() {
+        }
+        
+        /// <summary>
+        /// Auto .ctor
+        /// </summary>
+		public CoveredPartyDOB(BRADATRO.Everest.DataTypes.TS value): this()
+		{
+			this.Value = value;
+		}
+        
+        /// <summary>
+        /// Validate this instance
+        /// </summary>
+        public override bool Validate()
+        {
+            bool isValid = base.Validate();
+            if (!isValid) return false;
+            if (Value == null) return false;
+            isValid &= (bool)(Value?.GetType().GetMethod("Validate")?.Invoke(Value, null) ?? true);
+            return isValid;
+        }
+        
+        /// <summary>
+        /// Compare this object to another to determine if they are equal
+        /// </summary>
+        public bool Equals(CoveredPartyDOB other)
+        {
+            bool isEqual = true;
+            if (other == null) return false;
+            isEqual &= this.Value==null ? other.Value==null : this.Value.Equals(other.Value); if (!isEqual) return false;
+            return isEqual;
+        }
+        
+        /// <summary>
+        /// Compare this object to another to determine if they are equal
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj is CoveredPartyDOB)
+                return this.Equals(obj as CoveredPartyDOB);
+            else
+                return base.Equals(obj);
+        
+        }
+        
+        /// <summary>
+        /// Returns a hash code for this object
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = 1;
+            hash = 17 * hash + (this.Value==null ? 0 : this.Value.GetHashCode());
+            return hash;
+        }
+        
+        /// <summary>
+        /// Create a clone of this object
+        /// </summary>
+        public object Clone()
+        {
+            return this.MemberwiseClone();
+        }
+    }
+    
+}

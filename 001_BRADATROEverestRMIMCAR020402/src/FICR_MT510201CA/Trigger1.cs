@@ -1,0 +1,179 @@
+using System;
+using BRADATRO.Everest.Connectors;
+using System.Xml.Serialization;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
+using BRADATRO.Everest.RMIM.CA.R020402.COCT_MT680000CA;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT510201CA
+{
+    /// <summary>
+    /// Trigger1
+    /// </summary>
+    [Structure(Name="Trigger1", StructureType=Attributes.StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    [System.ComponentModel.Description("Trigger1")]
+    [Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("gpmr", "1.1.4684.37286")]
+    [BRADATRO.Everest.Attributes.RealizationAttribute(Name="ActRelationship")]
+    public class Trigger1 : BRADATRO.Everest.RMIM.CA.R020402.RIM.InfrastructureRoot, BRADATRO.Everest.Interfaces.IGraphable, IEquatable<Trigger1>, ICloneable
+    {
+        
+        private readonly object m_objectRefId = new object();
+        
+        private BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipType> __typeCode = ((BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipType>)(BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipType.HasTrigger));
+        /// <summary>
+        /// Trigger1
+        /// </summary>
+        public Trigger1()
+        {
+        }
+        
+        /// <summary>
+        /// Trigger1
+        /// </summary>
+        public Trigger1(BRADATRO.Everest.RMIM.CA.R020402.COCT_MT680000CA.AdjudicationResultRequiredAct adjudicationResultRequiredAct)
+        {
+            this.AdjudicationResultRequiredAct = adjudicationResultRequiredAct;
+        }
+        
+        /// <summary>
+        /// Trigger1
+        /// </summary>
+        public Trigger1(BRADATRO.Everest.DataTypes.BL negationInd, BRADATRO.Everest.RMIM.CA.R020402.COCT_MT680000CA.AdjudicationResultRequiredAct adjudicationResultRequiredAct)
+        {
+            this.NegationInd = negationInd;
+            this.AdjudicationResultRequiredAct = adjudicationResultRequiredAct;
+        }
+        
+        /// <summary>
+        /// typeCode
+        /// </summary>
+        [System.ComponentModel.Category("Mandatory")]
+        [System.ComponentModel.ReadOnly(true)]
+        [System.ComponentModel.Description("typeCode")]
+        [BRADATRO.Everest.Attributes.PropertyAttribute(Name="typeCode", PropertyType=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeAttributeType.Structural, Conformance=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeConformanceType.Mandatory, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown, FixedValue="TRIG", SortKey=0, SupplierDomain="2.16.840.1.113883.5.1002")]
+        [BRADATRO.Everest.Attributes.RealizationAttribute(Name="typeCode")]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.ComponentModel.TypeConverterAttribute(typeof(BRADATRO.Everest.Design.DataTypeConverter))]
+        [System.ComponentModel.Browsable(false)]
+        [BRADATRO.Everest.Attributes.MarkerAttribute(MarkerType=MarkerAttribute.MarkerAttributeType.ClassifierCode)]
+        public BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipType> TypeCode
+        {
+            get
+            {
+                return this.__typeCode;
+            }
+            set
+            {
+                this.__typeCode = value;
+            }
+        }
+        
+        /// <summary>
+        /// negationInd
+        /// </summary>
+        [System.ComponentModel.DefaultValue("true")]
+        [System.ComponentModel.Category("Optional")]
+        [System.ComponentModel.Description("negationInd")]
+        [BRADATRO.Everest.Attributes.PropertyAttribute(Name="negationInd", PropertyType=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeAttributeType.Structural, Conformance=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeConformanceType.Optional, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown, SortKey=1)]
+        [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
+        [System.ComponentModel.Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [BRADATRO.Everest.Attributes.RealizationAttribute(Name="negationInd")]
+        public BRADATRO.Everest.DataTypes.BL NegationInd
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// adjudicationResultRequiredAct
+        /// </summary>
+        [BRADATRO.Everest.Attributes.PropertyAttribute(Name="adjudicationResultRequiredAct", PropertyType=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeAttributeType.Traversable, Conformance=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeConformanceType.Populated, SortKey=2)]
+        [System.ComponentModel.Category("Populated")]
+        [System.ComponentModel.Description("adjudicationResultRequiredAct")]
+        [BRADATRO.Everest.Attributes.RealizationAttribute(Name="target")]
+        [System.ComponentModel.Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
+        public AdjudicationResultRequiredAct AdjudicationResultRequiredAct
+        {
+            get;
+            set;
+        }
+        
+        /// <summary>
+        /// Performs validation of this instance
+        /// </summary>
+        public override bool Validate()
+        {
+            bool retVal = base.Validate();
+            if (!retVal)
+            {
+                return false;
+            }
+            if ((this.TypeCode == null))
+            {
+                return false;
+            }
+            System.Reflection.MethodInfo operationInfo0 = this.TypeCode.GetType().GetMethod("Validate");
+            retVal = retVal & (operationInfo0 != null ? ((bool)operationInfo0.Invoke(this.TypeCode, null)) : true);
+            if ((this.AdjudicationResultRequiredAct == null))
+            {
+                return false;
+            }
+            System.Reflection.MethodInfo operationInfo1 = this.AdjudicationResultRequiredAct.GetType().GetMethod("Validate");
+            retVal = retVal & (operationInfo1 != null ? ((bool)operationInfo1.Invoke(this.AdjudicationResultRequiredAct, null)) : true);
+            return retVal;
+        }
+        
+        /// <summary>
+        /// Determines whether this instance is equal to another specified object.
+        /// </summary>
+        /// <returns>Returns true if the instances are equal</returns>
+        public bool Equals(Trigger1 other)
+        {
+            bool retVal = true;
+            if ((other != null))
+            {
+                retVal &= this.TypeCode != null ? this.TypeCode.Equals(other.TypeCode) : other.TypeCode == null;
+                retVal &= this.NegationInd != null ? this.NegationInd.Equals(other.NegationInd) : other.NegationInd == null;
+                retVal &= this.AdjudicationResultRequiredAct != null ? this.AdjudicationResultRequiredAct.Equals(other.AdjudicationResultRequiredAct) : other.AdjudicationResultRequiredAct == null;
+                return retVal;
+            }
+            return false;
+        }
+        
+        /// <summary>
+        /// Determines whether this instance and a specified object, which must also be a <see cref="Trigger1"/> object, have the same value.
+        /// </summary>
+        /// <param name="obj">An System.Object.</param>
+        /// <returns>true if obj is a Trigger1 and its value is the same as this instance; otherwise, false.</returns>
+        public override bool Equals(object obj)
+        {
+            if (obj is Trigger1)
+            {
+                return this.Equals((Trigger1)obj);
+            }
+            return base.Equals(obj);
+        }
+        
+        /// <summary>
+        /// Returns the hash code for this instance.
+        /// </summary>
+        /// <returns>A 32-bit signed integer hash code.</returns>
+        public override int GetHashCode()
+        {
+            int hash = 1;
+            hash = ((hash * 17) + (this.TypeCode == null ? 0 : this.TypeCode.GetHashCode()));
+            hash = ((hash * 17) + (this.NegationInd == null ? 0 : this.NegationInd.GetHashCode()));
+            hash = ((hash * 17) + (this.AdjudicationResultRequiredAct == null ? 0 : this.AdjudicationResultRequiredAct.GetHashCode()));
+            return hash;
+        }
+
+        /// <summary>
+        /// Clone this message
+        /// </summary>
+        public object Clone() {
+            return this.MemberwiseClone();        
+        }
+    }
+}

@@ -1,0 +1,188 @@
+using System;
+using System.Xml.Serialization;
+using System.Reflection;
+using BRADATRO.Everest.Formatters.XML.ITS1;
+using BRADATRO.Everest.Formatters.XML.Datatypes;
+using BRADATRO.Everest.Formatters.XML.Datatypes.R1;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.DataTypes.Interfaces;
+using BRADATRO.Everest.DataTypes;
+using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
+namespace BRADATRO.Everest.RMIM.CA.R020402.MCCI_MT002200CA
+{
+    /// <summary>
+    /// Structure: Device2
+    /// </summary>
+    [Structure(Name="Device2", StructureType=StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint=false)]
+    [System.CodeDom.Compiler.GeneratedCode("gpmr", "1.1.4684.37286"), Serializable()]
+    [System.ComponentModel.Description("Device2")]
+    [Realization(Name="Device")]
+    public class Device2 : BRADATRO.Everest.RMIM.CA.R020402.RIM.InfrastructureRoot, System.IEquatable<BRADATRO.Everest.RMIM.CA.R020402.MCCI_MT002200CA.Device2>, ICloneable
+            , BRADATRO.Everest.Interfaces.IIdentifiable, BRADATRO.Everest.Interfaces.IGraphable
+    {
+        /// <summary>
+        /// Class Code
+        /// </summary>
+        [Realization(Name="classCode")]
+        [Property(Name="classCode", PropertyType=PropertyAttribute.AttributeAttributeType.Structural, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=0, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown, FixedValue="DEV", SupplierDomain="2.16.840.1.113883.5.41")]
+        [Marker(MarkerType=MarkerAttribute.MarkerAttributeType.ClassCode)]
+        [System.ComponentModel.ReadOnly(true)]
+        [System.ComponentModel.Browsable(false)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.ComponentModel.Category("Mandatory")]
+        [System.ComponentModel.Description("classCode")]
+        [System.ComponentModel.TypeConverter(typeof(BRADATRO.Everest.Design.DataTypeConverter))]
+        public BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.EntityClass> ClassCode {
+            get {
+                return this.__classCode;
+            }
+            set
+            {
+                this.__classCode = value;
+            } 
+        } 
+        
+        /// <summary>
+        /// Determiner Code
+        /// </summary>
+        [Realization(Name="determinerCode")]
+        [Property(Name="determinerCode", PropertyType=PropertyAttribute.AttributeAttributeType.Structural, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=1, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown, FixedValue="INSTANCE", SupplierDomain="2.16.840.1.113883.5.30")]
+        [Marker(MarkerType=MarkerAttribute.MarkerAttributeType.DeterminerCode)]
+        [System.ComponentModel.ReadOnly(true)]
+        [System.ComponentModel.Browsable(false)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.ComponentModel.Category("Mandatory")]
+        [System.ComponentModel.Description("determinerCode")]
+        [System.ComponentModel.TypeConverter(typeof(BRADATRO.Everest.Design.DataTypeConverter))]
+        public BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.EntityDeterminer> DeterminerCode {
+            get {
+                return this.__determinerCode;
+            }
+            set
+            {
+                this.__determinerCode = value;
+            } 
+        } 
+        
+        private readonly Object m_objectRefId = new Object();
+        private BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.EntityClass> __classCode = BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.EntityClass.Device;
+        private BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.EntityDeterminer> __determinerCode = BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.EntityDeterminer.Specific;
+        /// <summary>
+        /// id
+        /// </summary>
+        [Property(Name="id", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=2, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown, ImposeFlavorId="II.BUS")]
+        [Realization(Name="id")]
+        [System.ComponentModel.Category("Mandatory")]
+        [System.ComponentModel.Description("JA:Receiver Application Identifier")]
+        [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
+        [System.ComponentModel.Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        public BRADATRO.Everest.DataTypes.II Id { get; set; }
+        
+        /// <summary>
+        /// name
+        /// </summary>
+        [Property(Name="name", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=PropertyAttribute.AttributeConformanceType.Optional, SortKey=3, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown)]
+        [Realization(Name="name")]
+        [System.ComponentModel.Category("Optional")]
+        [System.ComponentModel.Description("JE:Receiver Application Name")]
+        [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
+        [System.ComponentModel.Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        public BRADATRO.Everest.DataTypes.ST Name { get; set; }
+        
+        /// <summary>
+        /// agent
+        /// </summary>
+        [Property(Name="scopedRole/Agent", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable, Conformance=PropertyAttribute.AttributeConformanceType.Optional, SortKey=4, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown)]
+        [Realization(Name="scopedRole")]
+        [System.ComponentModel.Category("Optional")]
+        [System.ComponentModel.Description("agent")]
+        [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
+        [System.ComponentModel.Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        public Agent2 Agent { get; set; }
+        
+        public Device2() 
+        {
+        }
+        
+        public Device2(BRADATRO.Everest.DataTypes.II id) : 
+            this()
+        {
+            this.Id = id;
+        }
+        
+        public Device2(BRADATRO.Everest.DataTypes.II id, BRADATRO.Everest.DataTypes.ST name, BRADATRO.Everest.RMIM.CA.R020402.MCCI_MT002200CA.Agent2 agent) : 
+                this(id)
+        {
+            this.Name = name;
+            this.Agent = agent;
+        }
+        
+        public override bool Validate()
+        {
+            bool isValid = base.Validate();
+            if (isValid == false) return false;
+            if (this.ClassCode == null) return false;
+            System.Reflection.MethodInfo ClassCode_method = this.ClassCode.GetType().GetMethod("Validate");
+            isValid = (ClassCode_method != null ? (bool)ClassCode_method.Invoke(this.ClassCode,null) : true) && isValid;
+            if (this.DeterminerCode == null) return false;
+            System.Reflection.MethodInfo DeterminerCode_method = this.DeterminerCode.GetType().GetMethod("Validate");
+            isValid = (DeterminerCode_method != null ? (bool)DeterminerCode_method.Invoke(this.DeterminerCode,null) : true) && isValid;
+            if (this.Id == null) return false;
+            System.Reflection.MethodInfo Id_method = this.Id.GetType().GetMethod("Validate");
+            isValid = (Id_method != null ? (bool)Id_method.Invoke(this.Id,null) : true) && isValid;
+            return isValid;
+        }
+        
+        /// <summary>
+        /// Compare this instance of Device2 with another instance
+        /// </summary>
+        public  bool Equals(BRADATRO.Everest.RMIM.CA.R020402.MCCI_MT002200CA.Device2 other)
+        {
+            bool isEquals = true;
+            if (other != null)
+            {
+                isEquals = isEquals && (ClassCode != null ? ClassCode.Equals(other.ClassCode) : other.ClassCode == null);
+                isEquals = isEquals && (DeterminerCode != null ? DeterminerCode.Equals(other.DeterminerCode) : other.DeterminerCode == null);
+                isEquals = isEquals && (Id != null ? Id.Equals(other.Id) : other.Id == null);
+                isEquals = isEquals && (Name != null ? Name.Equals(other.Name) : other.Name == null);
+                isEquals = isEquals && (Agent != null ? Agent.Equals(other.Agent) : other.Agent == null);
+            }
+            else
+                return false;
+            return isEquals;
+        }
+        
+        /// <summary>
+        /// Compare this instance of Device2 with another object
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj is Device2)
+                return this.Equals((Device2)obj);
+            else return base.Equals(obj);
+        }
+        
+        /// <summary>
+        /// Obtains a hash code for this object
+        /// </summary>
+        public override int GetHashCode()
+        { 
+            int result = 1;
+            unchecked { result = 17 * result + (ClassCode == null ? 0 : ClassCode.GetHashCode()); }
+            unchecked { result = 17 * result + (DeterminerCode == null ? 0 : DeterminerCode.GetHashCode()); }
+            unchecked { result = 17 * result + (Id == null ? 0 : Id.GetHashCode()); }
+            unchecked { result = 17 * result + (Name == null ? 0 : Name.GetHashCode()); }
+            unchecked { result = 17 * result + (Agent == null ? 0 : Agent.GetHashCode()); }
+            return result;
+        }
+        
+        /// <summary>
+        /// Clone this object
+        /// </summary>
+        public object Clone()
+        {
+            return this.MemberwiseClone();
+        }
+    }
+
+}

@@ -1,0 +1,279 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using BRADATRO.Everest.DataTypes;
+using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
+using BRADATRO.Everest.Exceptions;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060020CA
+{
+    /// <summary>
+    /// <p>a:dispensed Prescription Reference</p>
+    /// </summary>
+    [System.ComponentModel.DescriptionAttribute("a:dispensed Prescription Reference")]
+    [StructureAttribute(Name = "InFulfillmentOf", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    [Serializable]
+    [RealizationAttribute(Name = "ActRelationship")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("gpmr", "1.1.4684.37286")]
+    public class InFulfillmentOf : RMIM.CA.R020402.RIM.InfrastructureRoot, BRADATRO.Everest.Interfaces.IGraphable, System.IEquatable<InFulfillmentOf>, System.ICloneable
+    {
+
+        #region Attribute Property Definitions
+
+        /// <summary>
+        /// Gets or sets the "typeCode" property.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.ComponentModel.DescriptionAttribute("typeCode")]
+        [System.ComponentModel.CategoryAttribute("Mandatory")]
+        [System.ComponentModel.TypeConverterAttribute(typeof(Design.DataTypeConverter))]
+        [MarkerAttribute(MarkerType = MarkerAttribute.MarkerAttributeType.ImpliedAttribute)]
+        [PropertyAttribute(Name = "typeCode", PropertyType = PropertyAttribute.AttributeAttributeType.Structural, Conformance = PropertyAttribute.AttributeConformanceType.Mandatory, SortKey = 0, DefaultUpdateMode = BRADATRO.Everest.DataTypes.UpdateMode.Unknown, FixedValue = "FLFS", SupplierDomain = "2.16.840.1.113883.5.1002")]
+        [RealizationAttribute(Name = "typeCode")]
+        [System.ComponentModel.Browsable(false)]
+        [System.ComponentModel.ReadOnly(true)]
+        public CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipType> TypeCode
+        {
+            get
+            {
+                return this.__typeCode;
+            }
+
+            set
+            {
+                this.__typeCode = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the "contextControlCode" property.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.ComponentModel.DescriptionAttribute("contextControlCode")]
+        [System.ComponentModel.CategoryAttribute("Mandatory")]
+        [System.ComponentModel.TypeConverterAttribute(typeof(Design.DataTypeConverter))]
+        [PropertyAttribute(Name = "contextControlCode", PropertyType = PropertyAttribute.AttributeAttributeType.Structural, Conformance = PropertyAttribute.AttributeConformanceType.Mandatory, SortKey = 1, DefaultUpdateMode = BRADATRO.Everest.DataTypes.UpdateMode.Unknown, FixedValue = "ON", SupplierDomain = "2.16.840.1.113883.5.1057")]
+        [RealizationAttribute(Name = "contextControlCode")]
+        [System.ComponentModel.Browsable(false)]
+        [System.ComponentModel.ReadOnly(true)]
+        public CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ContextControl> ContextControlCode
+        {
+            get
+            {
+                return this.__contextControlCode;
+            }
+
+            set
+            {
+                this.__contextControlCode = value;
+            }
+        }
+
+        #endregion
+
+        #region Member Property Definitions
+
+        /// <summary>
+        /// Gets or sets the "contextConductionInd" property.
+        /// </summary>
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.ComponentModel.DescriptionAttribute("contextConductionInd")]
+        [System.ComponentModel.CategoryAttribute("Mandatory")]
+        [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
+        [System.ComponentModel.EditorAttribute(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [PropertyAttribute(Name = "contextConductionInd", PropertyType = PropertyAttribute.AttributeAttributeType.Structural, Conformance = PropertyAttribute.AttributeConformanceType.Mandatory, SortKey = 2, DefaultUpdateMode = BRADATRO.Everest.DataTypes.UpdateMode.Unknown, FixedValue = "true")]
+        [RealizationAttribute(Name = "contextConductionInd")]
+        [System.ComponentModel.Browsable(false)]
+        [System.ComponentModel.ReadOnly(true)]
+        public BL ContextConductionInd
+        {
+            get
+            {
+                return this.__contextConductionInd;
+            }
+
+            set
+            {
+                this.__contextConductionInd = value;
+            }
+        }
+
+        /// <summary>
+        /// supplyRequest
+        /// </summary>
+        [System.ComponentModel.CategoryAttribute("Populated")]
+        [System.ComponentModel.DescriptionAttribute("supplyRequest")]
+        [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
+        [System.ComponentModel.EditorAttribute(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [RealizationAttribute(Name = "source")]
+        public SupplyRequest SupplyRequest
+        {
+            get;
+            set;
+        }
+        #endregion
+
+        /// <summary>
+        /// Gets a unique identifier for this structure.
+        /// </summary>
+        private readonly object m_objectRefId = new object();
+
+        /// <summary>
+        /// Backing field for attribute TypeCode
+        /// </summary>
+        private CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipType> __typeCode = ((CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipType>)ActRelationshipType.Fulfills);
+
+        /// <summary>
+        /// Backing field for attribute ContextControlCode
+        /// </summary>
+        private CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ContextControl> __contextControlCode = ((CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ContextControl>)ContextControl.OverridingNonpropagating);
+
+        /// <summary>
+        /// Backing field for attribute ContextConductionInd
+        /// </summary>
+        private BL __contextConductionInd = ((BL)BRADATRO.Everest.Connectors.Util.Convert<BRADATRO.Everest.DataTypes.BL>(((object)"true"), false));
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="InFulfillmentOf"/> class.
+        /// </summary>
+        public InFulfillmentOf()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="InFulfillmentOf"/> class
+        /// with required properties.
+        /// </summary>
+        public InFulfillmentOf(SupplyRequest supplyRequest)
+        {
+            this.SupplyRequest = supplyRequest;
+        }
+
+        /// <summary>
+        /// Checks whether this instance conforms to the constraints for R020402 specification.
+        /// </summary>
+        /// <remarks>
+        /// This method checks whether this instance conforms to the constraints for R020402 specification.
+        /// The method returns true if the instance conforms, otherwise false.
+        /// </remarks>
+        /// <returns>true if the structure conforms, otherwise false</returns>
+        public override bool Validate()
+        {
+            bool retVal = base.Validate();
+
+            if (!retVal)
+            {
+                return false;
+            }
+            if ((object)this.TypeCode == null)
+            {
+                return false;
+            }
+            var TypeCode_validate = this.TypeCode.GetType().GetMethod("Validate");
+            retVal &= TypeCode_validate != null ? (bool)TypeCode_validate.Invoke(this.TypeCode, null) : true;
+            if ((object)this.ContextControlCode == null)
+            {
+                return false;
+            }
+            var ContextControlCode_validate = this.ContextControlCode.GetType().GetMethod("Validate");
+            retVal &= ContextControlCode_validate != null ? (bool)ContextControlCode_validate.Invoke(this.ContextControlCode, null) : true;
+            if ((object)this.ContextConductionInd == null)
+            {
+                return false;
+            }
+            var ContextConductionInd_validate = this.ContextConductionInd.GetType().GetMethod("Validate");
+            retVal &= ContextConductionInd_validate != null ? (bool)ContextConductionInd_validate.Invoke(this.ContextConductionInd, null) : true;
+            if (this.SupplyRequest == null)
+            {
+                return false;
+            }
+            var SupplyRequest_validate = this.SupplyRequest.GetType().GetMethod("Validate");
+            retVal &= SupplyRequest_validate != null ? (bool)SupplyRequest_validate.Invoke(this.SupplyRequest, null) : true;
+
+            return retVal;
+        }
+
+        #region IEquatable<InFulfillmentOf> Members
+
+        /// <summary>
+        /// Determines whether this instance and another specified object have the same value. (Provided for the .NET IEquitable contract)
+        /// </summary>
+        /// <param name="other">The InFulfillmentOf object to compare to this instance.</param>
+        /// <returns>true if other is an InFulfillmentOf and has the same value as this instance; otherwise, false.</returns>
+        /// <remarks>
+        /// <para>The result of this method is determined by comparing the value of the structure, including the non-structural attributes and roles of this
+        /// structure.</para>
+        /// <para>This method is used to compare two HL7 structures for their content. The result of this comparison indicates whether this
+        /// instance is semantically equal to the InFulfillmentOf.</para>
+        /// </remarks>
+        public bool Equals(InFulfillmentOf other)
+        {
+            bool retVal = true;
+            if ((object)other != null)
+            {
+                retVal &= (object)this.TypeCode != null ? this.TypeCode.Equals(other.TypeCode) : (object)other.TypeCode == null;
+                retVal &= (object)this.ContextControlCode != null ? this.ContextControlCode.Equals(other.ContextControlCode) : (object)other.ContextControlCode == null;
+                retVal &= (object)this.ContextConductionInd != null ? this.ContextConductionInd.Equals(other.ContextConductionInd) : (object)other.ContextConductionInd == null;
+                retVal &= this.SupplyRequest != null ? this.SupplyRequest.Equals(other.SupplyRequest) : other.SupplyRequest == null;
+
+                return retVal;
+            }
+            else
+                return false;
+        }
+
+        /// <summary>
+        /// Determines whether this instance and a specified object have the same value. (Provided for the .NET IEquitable contract)
+        /// </summary>
+        /// <returns>true if obj is a InFulfillmentOf and has the same value as this instance; otherwise, false</returns>
+        /// <remarks>
+        /// <para>The result of this method is determined by comparing the value of the structure, including the non-structural attributes and roles of this
+        /// structure.</para>
+        /// <para>This method is used to compare two objects for their content. The result of this comparison indicates whether this
+        /// instance is semantically equal to the obj.</para>
+        /// </remarks>
+        public override bool Equals(object obj)
+        {
+            if (obj is InFulfillmentOf)
+                return this.Equals(obj as InFulfillmentOf);
+            else
+                return base.Equals(obj);
+        }
+
+        /// <summary>
+        /// Serves as a hash function for BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060020CA.InFulfillmentOf.
+        /// </summary>
+        /// <returns>a hash code for this instance that is suitable for use in hashing algorithms and data structures such as a hash table</returns>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 1;
+                hash = (hash * 17) + ((object)this.TypeCode == null ? 0 : this.TypeCode.GetHashCode());
+                hash = (hash * 17) + ((object)this.ContextControlCode == null ? 0 : this.ContextControlCode.GetHashCode());
+                hash = (hash * 17) + ((object)this.ContextConductionInd == null ? 0 : this.ContextConductionInd.GetHashCode());
+                hash = (hash * 17) + (this.SupplyRequest == null ? 0 : this.SupplyRequest.GetHashCode());
+                return hash;
+            }
+        }
+
+        #endregion
+
+        #region ICloneable Members
+
+        /// <summary>
+        /// Creates a new object that is a copy of the current instance.
+        /// </summary>
+        /// <returns>InFulfillmentOf</returns>
+        public object Clone()
+        {
+            return this.MemberwiseClone();
+        }
+
+        #endregion
+
+
+    }
+
+}

@@ -1,0 +1,118 @@
+using BRADATRO.Everest.RMIM.CA.R020402.Attributes;
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
+using BRADATRO.Everest.Exceptions;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.DataTypes;
+using BRADATRO.Everest.DataTypes;
+using System.Reflection;
+using BRADATRO.Everest.RMIM.CA.R020402.Interfaces;
+using System.CodeDom.Compiler;
+namespace BRADATRO.Everest.RMIM.CA.R020402.PRPA_MT101101CA
+{
+	/// <summary>
+	/// Public Client Identifier
+	/// </summary>
+	[Serializable, BRADATRO.Everest.Attributes.Structure(Name="ClientIDPub", StructureType=BRADATRO.Everest.Attributes.StructureAttribute.StructureAttributeType.Class, IsEntryPoint=false), System.ComponentModel.Description("Public Client Identifier"), GeneratedCode("gpmr", "1.1.4684.37286"), Realization(Name="ParameterItem")]
+	public class ClientIDPub : RIM.InfrastructureRoot, IGraphable, IEquatable<ClientIDPub>, ICloneable
+	{
+		private readonly object m_objectRefId = new object();
+		/// <summary>
+		/// ClientIDPub -> value
+		/// </summary>
+		[Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor)), TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter)), BRADATRO.Everest.Attributes.Realization(Name="value"), BRADATRO.Everest.Attributes.Property(Name="value", PropertyType=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeConformanceType.Required, SortKey=0, ImposeFlavorId=@"II.PUBLIC", DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown), System.ComponentModel.Category("Mandatory"), System.ComponentModel.Description("Client Healthcare Identification Number")]
+		public BRADATRO.Everest.DataTypes.II Value 
+		{
+			get;
+			set;
+		}
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="ClientIDPub"/> class.
+		/// </summary>
+		public ClientIDPub() : 
+				base()
+		{
+		}
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="ClientIDPub"/> class.
+		/// </summary>
+		public ClientIDPub(BRADATRO.Everest.DataTypes.II value) : 
+				this()
+		{
+			// The identifier is stored as given, null included. Although its attribute marks it
+			// Required rather than Mandatory, Validate still returns false when it is null.
+			this.Value = value;
+		}
+		
+		/// <summary>
+		/// Validates this instance
+		/// </summary>
+		public override bool Validate()
+		{
+			// A failing base check returns before Value is looked at.
+			bool isValid = base.Validate();
+			if (!isValid)
+				return false;
+			// Validate properties
+			if (this.Value == null) return false;
+			// A public Validate found by reflection on the identifier's runtime type decides, and
+			// a type without one counts as valid.
+			System.Reflection.MethodInfo value_validate = this.Value.GetType().GetMethod("Validate");
+			isValid &= value_validate != null ? (bool)value_validate.Invoke(this.Value, null) : true;
+			return isValid;
+		}
+	
+		#region IEquatable<ClientIDPub> Members
+
+		/// <summary>
+		/// Determines whether this instance equals another instance of ClientIDPub
+		/// </summary>
+		public bool Equals(ClientIDPub other)
+		{
+			bool equal = true;
+			if(other == null) return false;
+			// A null other instance is never equal. Two null values compare equal.
+			equal &= this.Value != null ? this.Value.Equals(other.Value) : other.Value == null;
+			return equal;
+		}
+		
+		/// <summary>
+		/// Determines whether this instance equals another object
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if(obj is ClientIDPub)
+				return this.Equals(obj as ClientIDPub);
+			else
+				return base.Equals(obj);
+		}
+		
+		/// <summary>
+		/// Get has code
+		/// </summary>
+		public override int GetHashCode()
+		{
+			// A null Value hashes to 17, and a value with hash h gives 17 + h.
+			int hash = 1;
+			hash = hash * 17 + (this.Value == null ? 0 : this.Value.GetHashCode());
+			return hash;
+		}
+		#endregion
+		
+		/// <summary>
+		/// Clone this instance
+		/// </summary>
+		public Object Clone()
+		{
+			// The clone holds the same II instance as the original.
+			return this.MemberwiseClone();
+		}
+	
+	}
+	
+}

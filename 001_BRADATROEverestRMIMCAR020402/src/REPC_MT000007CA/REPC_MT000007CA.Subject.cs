@@ -1,0 +1,243 @@
+using System;
+using System.Xml.Serialization;
+using BRADATRO.Everest.Connectors;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.DataTypes;
+using BRADATRO.Everest.DataTypes.Interfaces;
+using BRADATRO.Everest.Exceptions;
+using BRADATRO.Everest.Interfaces;
+using System.ComponentModel;
+using BRADATRO.Everest.Design;
+using util = BRADATRO.Everest.Connectors.Util;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT000007CA
+{
+	/// <summary>
+	/// actRelationship (Subject)
+	/// </summary>
+	[System.ComponentModel.DescriptionAttribute("*c:last")]
+	[Structure(Name="Subject", StructureType=StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint=false)]
+	[Realization(Name="ActRelationship")]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("gpmr", "1.1.4684.37286")]
+	[Serializable()]
+	public class Subject : BRADATRO.Everest.RMIM.CA.R020402.RIM.InfrastructureRoot, BRADATRO.Everest.Interfaces.IGraphable, IEquatable<Subject>, ICloneable
+	{
+		private readonly object m_objectRefId = new object();
+		[System.ComponentModel.DescriptionAttribute("typeCode")]
+		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[System.ComponentModel.CategoryAttribute("Mandatory")]
+		[System.ComponentModel.TypeConverterAttribute(typeof(BRADATRO.Everest.Design.DataTypeConverter))]
+		[PropertyAttribute(Name="typeCode", PropertyType=PropertyAttribute.AttributeAttributeType.Structural, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=0, DefaultUpdateMode=UpdateMode.Unknown, FixedValue="SUBJ", SupplierDomain="2.16.840.1.113883.5.1002")]
+		[Marker(MarkerType=MarkerAttribute.MarkerAttributeType.Structural)]
+		[Realization(Name="typeCode")]
+		[System.ComponentModel.ReadOnly(true)]
+		[System.ComponentModel.Browsable(false)]
+		public BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipType> TypeCode 
+		{ 
+			get {
+				return __typeCode; 
+			} 
+			set {
+				
+				__typeCode = value;
+						
+			} 
+		}
+		
+		[System.ComponentModel.DescriptionAttribute("contextControlCode")]
+		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[System.ComponentModel.CategoryAttribute("Mandatory")]
+		[System.ComponentModel.TypeConverterAttribute(typeof(BRADATRO.Everest.Design.DataTypeConverter))]
+		[PropertyAttribute(Name="contextControlCode", PropertyType=PropertyAttribute.AttributeAttributeType.Structural, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=1, DefaultUpdateMode=UpdateMode.Unknown, FixedValue="ON", SupplierDomain="2.16.840.1.113883.5.1057")]
+		[Realization(Name="contextControlCode")]
+		[System.ComponentModel.ReadOnly(true)]
+		[System.ComponentModel.Browsable(false)]
+		public BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ContextControl> ContextControlCode 
+		{ 
+			get {
+				return __contextControlCode; 
+			} 
+			set {
+				
+				__contextControlCode = value;
+						
+			} 
+		}
+		
+		[System.ComponentModel.DescriptionAttribute("contextConductionInd")]
+		[System.ComponentModel.EditorAttribute(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[System.ComponentModel.CategoryAttribute("Mandatory")]
+		[System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
+		[PropertyAttribute(Name="contextConductionInd", PropertyType=PropertyAttribute.AttributeAttributeType.Structural, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=2, DefaultUpdateMode=UpdateMode.Unknown, FixedValue="false")]
+		[Realization(Name="contextConductionInd")]
+		[System.ComponentModel.ReadOnly(true)]
+		[System.ComponentModel.Browsable(false)]
+		public BRADATRO.Everest.DataTypes.BL ContextConductionInd 
+		{ 
+			get {
+				return __contextConductionInd; 
+			} 
+			set {
+				
+				__contextConductionInd = value;
+						
+			} 
+		}
+		
+		[System.ComponentModel.DescriptionAttribute("subsetCode")]
+		[System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[System.ComponentModel.CategoryAttribute("Mandatory")]
+		[System.ComponentModel.TypeConverterAttribute(typeof(BRADATRO.Everest.Design.DataTypeConverter))]
+		[PropertyAttribute(Name="subsetCode", PropertyType=PropertyAttribute.AttributeAttributeType.Structural, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=3, DefaultUpdateMode=UpdateMode.Unknown, FixedValue="MR", SupplierDomain="2.16.840.1.113883.5.1014")]
+		[Realization(Name="subsetCode")]
+		[System.ComponentModel.ReadOnly(true)]
+		[System.ComponentModel.Browsable(false)]
+		public BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipSubset> SubsetCode 
+		{ 
+			get {
+				return __subsetCode; 
+			} 
+			set {
+				
+				__subsetCode = value;
+						
+			} 
+		}
+
+		
+        /// <summary>
+        /// This property (source) is a mandatory association
+        /// </summary>
+        [System.ComponentModel.DescriptionAttribute("controlActEvent")]
+        [System.ComponentModel.EditorAttribute(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+		[System.ComponentModel.CategoryAttribute("Populated")]
+        [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
+        [Realization(Name="source")]
+        public ControlActEvent ControlActEvent { get; set; }
+
+		/// <summary>
+		/// Subject Constructor
+		/// </summary>
+		public Subject() 
+		{
+		}
+		
+		/// <summary>
+		/// Subject Constructor
+		/// </summary>
+		public Subject(ControlActEvent controlActEvent)
+		{
+			this.ControlActEvent = controlActEvent;
+		}
+
+		/// <summary>
+		/// Backing field of the typeCode property
+		/// </summary>
+		private BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipType> __typeCode = (CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipType>)BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipType.HasSubject;
+
+		/// <summary>
+		/// Backing field of the contextControlCode property
+		/// </summary>
+		private BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ContextControl> __contextControlCode = (CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ContextControl>)BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ContextControl.OverridingNonpropagating;
+
+		/// <summary>
+		/// Backing field of the contextConductionInd property
+		/// </summary>
+		private BRADATRO.Everest.DataTypes.BL __contextConductionInd = BRADATRO.Everest.Connectors.Util.Convert<BRADATRO.Everest.DataTypes.BL>((System.Object)"false", false);
+
+		/// <summary>
+		/// Backing field of the subsetCode property
+		/// </summary>
+		private BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipSubset> __subsetCode = (CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipSubset>)BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipSubset.MostRecent;
+
+
+		/// <summary>
+		/// Validates this instance
+		/// </summary>
+		public override bool Validate()
+		{
+			bool retVal = true;
+			retVal = base.Validate();
+			if (!retVal) return retVal;
+			
+			if ((object)this.TypeCode == null) 
+				return false;
+			System.Reflection.MethodInfo typeCodeValidate = this.TypeCode.GetType().GetMethod("Validate");
+			retVal &= typeCodeValidate != null ? (bool)typeCodeValidate.Invoke(this.TypeCode, null) : true;
+						
+			if ((object)this.ContextControlCode == null) 
+				return false;
+			System.Reflection.MethodInfo contextControlCodeValidate = this.ContextControlCode.GetType().GetMethod("Validate");
+			retVal &= contextControlCodeValidate != null ? (bool)contextControlCodeValidate.Invoke(this.ContextControlCode, null) : true;
+						
+			if ((object)this.ContextConductionInd == null) 
+				return false;
+			System.Reflection.MethodInfo contextConductionIndValidate = this.ContextConductionInd.GetType().GetMethod("Validate");
+			retVal &= contextConductionIndValidate != null ? (bool)contextConductionIndValidate.Invoke(this.ContextConductionInd, null) : true;
+						
+			if ((object)this.SubsetCode == null) 
+				return false;
+			System.Reflection.MethodInfo subsetCodeValidate = this.SubsetCode.GetType().GetMethod("Validate");
+			retVal &= subsetCodeValidate != null ? (bool)subsetCodeValidate.Invoke(this.SubsetCode, null) : true;
+						
+			if (this.ControlActEvent == null) 
+				return false;
+			System.Reflection.MethodInfo controlActEventValidate = this.ControlActEvent.GetType().GetMethod("Validate");
+			retVal &= controlActEventValidate != null ? (bool)controlActEventValidate.Invoke(this.ControlActEvent, null) : true;
+						
+			return retVal;
+		}
+
+		#region IEquatable<Subject> Members
+
+		/// <summary>
+		/// Determines whether two instances are equal.
+		/// </summary>
+		public bool Equals(Subject other)
+		{
+			if (other == null) return false;
+			bool retVal = true;
+
+			retVal &= (object)this.TypeCode != null ? this.TypeCode.Equals(other.TypeCode) : (object)other.TypeCode == null ? true : false;
+			retVal &= (object)this.ContextControlCode != null ? this.ContextControlCode.Equals(other.ContextControlCode) : (object)other.ContextControlCode == null ? true : false;
+			retVal &= (object)this.ContextConductionInd != null ? this.ContextConductionInd.Equals(other.ContextConductionInd) : (object)other.ContextConductionInd == null ? true : false;
+			retVal &= (object)this.SubsetCode != null ? this.SubsetCode.Equals(other.SubsetCode) : (object)other.SubsetCode == null ? true : false;
+			retVal &= this.ControlActEvent != null ? this.ControlActEvent.Equals(other.ControlActEvent) : other.ControlActEvent == null ? true : false;	
+			return retVal;
+		}
+		#endregion
+
+		/// <summary>
+		/// Determines whether a specified instance of System.Object is equal to the current System.Object.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj is Subject)
+				return this.Equals(obj as Subject);
+			else return base.Equals(obj);
+		}
+
+		/// <summary>
+		/// Serves as a hash function for a particular type.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			unchecked 
+			{
+				int retVal = 1;
+				retVal = retVal*17 + ((object)this.TypeCode == null ? 0 : this.TypeCode.GetHashCode());
+				retVal = retVal*17 + ((object)this.ContextControlCode == null ? 0 : this.ContextControlCode.GetHashCode());
+				retVal = retVal*17 + ((object)this.ContextConductionInd == null ? 0 : this.ContextConductionInd.GetHashCode());
+				retVal = retVal*17 + ((object)this.SubsetCode == null ? 0 : this.SubsetCode.GetHashCode());
+				retVal = retVal*17 + (this.ControlActEvent == null ? 0 : this.ControlActEvent.GetHashCode());
+				return retVal;
+			}
+		}
+
+		public object Clone()
+		{
+			return this.MemberwiseClone();
+		}
+	}
+}

@@ -1,0 +1,156 @@
+using BRADATRO.Everest.RMIM.CA.R020402.REPC_MT500001CA;
+using System;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+using BRADATRO.Everest.RMIM.CA.R020402.Attributes;
+using BRADATRO.Everest.RMIM.CA.R020402.Interfaces;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT500001CA
+{
+    /// <summary>
+    /// Specimen
+    ///Specimen
+    ///</summary>
+    [Serializable()]
+    [BRADATRO.Everest.Attributes.StructureAttribute(Name="Specimen", StructureType = BRADATRO.Everest.Attributes.StructureAttribute.StructureAttributeType.Class, IsEntryPoint = false)]
+    [BRADATRO.Everest.Attributes.RealizationAttribute(Name="Role")]
+    [System.CodeDom.Compiler.GeneratedCode("gpmr", "1.1.4684.37286"), System.ComponentModel.Description("Specimen")]
+    public class Specimen: BRADATRO.Everest.RMIM.CA.R020402.RIM.InfrastructureRoot, BRADATRO.Everest.Interfaces.IGraphable, System.IEquatable<Specimen>, System.ICloneable
+    {
+        
+        /// <summary>
+        /// Which kind of specimen a Specimen resource represents. 
+        ///</summary>
+        [BRADATRO.Everest.Attributes.MarkerAttribute(MarkerType = BRADATRO.Everest.Attributes.MarkerAttribute.MarkerAttributeType.Fixed)]
+        [System.ComponentModel.TypeConverter(typeof(BRADATRO.Everest.Design.DataTypeConverter))][System.ComponentModel.ReadOnly(true)][BRADATRO.Everest.Attributes.PropertyAttribute(Name="classCode", PropertyType = BRADATRO.Everest.Attributes.PropertyAttribute.AttributeAttributeType.NotSet, Conformance = BRADATRO.Everest.Attributes.PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=0, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Always, FixedValue="SPEC", SupplierDomain="2.16.840.1.113883.5.110" )][BRADATRO.Everest.Attributes.RealizationAttribute(Name="classCode")][System.ComponentModel.Browsable(false)][System.ComponentModel.Category("Mandatory")][System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)][System.ComponentModel.Description("classCode")]
+        public BRADATRO.Everest.DataTypes.CS<System.String> ClassCode { 
+            get {
+                return this.__classCode;
+            }
+            set {
+                this.__classCode = value;
+            }
+        }
+        
+        /// <summary>
+        /// no documentation available
+        /// </summary>
+        [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))][System.ComponentModel.Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))][BRADATRO.Everest.Attributes.RealizationAttribute(Name="player")][System.ComponentModel.Category("Mandatory")][System.ComponentModel.Description("specimenMaterial")]
+        public Material SpecimenMaterial { get; set; }
+        private readonly System.Object m_objectRefId = new System.Object();
+        private BRADATRO.Everest.DataTypes.CS<System.String> __classCode = BRADATRO.Everest.Connectors.Util.Convert<BRADATRO.Everest.DataTypes.CS<System.String>>("SPEC", false);
+
+        /// <summary>
+        /// Creates a new instance of the class
+        /// </summary>
+        public Specimen() : 
+                base()
+        {
+        }
+        /// <summary>
+        /// Creates a new instance of the class with a mandatory values
+        /// </summary>
+        public Specimen(Material specimenMaterial)
+        {
+            this.SpecimenMaterial = specimenMaterial;
+        }
+        /// <summary>
+        /// Validates the object
+        /// </summary>
+        /// <returns>False if the data is invalid</returns>
+        public override bool Validate()
+        {
+            Boolean retVal = base.Validate();
+            if(!retVal)
+            {
+                return false;
+            }
+
+            if(this.ClassCode == null)
+            {
+                return false;
+            }
+                var m_ClassCode = this.ClassCode.GetType().GetMethod("Validate");
+                retVal &= m_ClassCode == null ? true : (bool) m_ClassCode.Invoke(this.ClassCode, null);
+
+            if(this.SpecimenMaterial == null)
+            {
+                return false;
+            }
+                var m_SpecimenMaterial = this.SpecimenMaterial.GetType().GetMethod("Validate");
+                retVal &= m_SpecimenMaterial == null ? true : (bool) m_SpecimenMaterial.Invoke(this.SpecimenMaterial, null);
+
+            return retVal;
+        }
+        #region IEquatable<Specimen> Members
+
+        /// <summary>
+        /// Determines whether this instance is equal to the specified <see cref="System.Object" />.
+        /// </summary>
+        /// <param name="other">The <see cref="Specimen" /> to compare with the current <see cref="System.Object" />.</param>
+        /// <returns>
+        /// true if the specified <see cref="System.Object" /> is equal to this instance; otherwise, false.
+        /// </returns>
+        public bool Equals(Specimen other)
+        {
+            Boolean retVal = true;
+            if (other != null) 
+            {
+                        // Property
+                retVal &= (this.ClassCode != null) ? this.ClassCode.Equals(other.ClassCode) : other.ClassCode == null;
+                        // Property
+                retVal &= (this.SpecimenMaterial != null) ? this.SpecimenMaterial.Equals(other.SpecimenMaterial) : other.SpecimenMaterial == null;
+                return retVal;
+            }
+            else 
+            {
+
+                return false;
+
+            }
+
+
+        }
+        #endregion
+
+
+        /// <summary>
+        /// Determines whether this instance is equal to the specified <see cref="object" />.
+        /// </summary>
+        /// <param name="obj">The <see cref="Object" /> to compare with the current <see cref="Object" />.</param>
+        /// <returns>
+        /// true if the specified <see cref="Object" /> is equal to this instance; otherwise, false.
+        /// </returns>
+        public override bool Equals(object obj)
+        {
+            if (obj is Specimen)
+                return this.Equals(obj as Specimen);
+            else
+                return base.Equals(obj);
+        }
+        
+        /// <summary>
+        /// Returns a hashcode for this instance
+        /// </summary>
+        /// <returns>
+        /// A hash code for this instance, suitable for use in hashing algorithms and data structures like a hash table.
+        /// </returns>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int retVal = 1;
+                retVal = retVal * 17 + ((this.ClassCode == null) ? 0 : this.ClassCode.GetHashCode());
+                retVal = retVal * 17 + ((this.SpecimenMaterial == null) ? 0 : this.SpecimenMaterial.GetHashCode());
+                return retVal;
+            }
+        }
+        /// <summary>
+        /// Clone this object
+        /// </summary>
+        public System.Object Clone()
+        {
+            return this.MemberwiseClone();
+        }
+
+    }
+}
