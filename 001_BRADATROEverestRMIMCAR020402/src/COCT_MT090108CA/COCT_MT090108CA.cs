@@ -9,7 +9,6 @@ using BRADATRO.Everest.DataTypes.Interfaces;
 using BRADATRO.Everest.Exceptions;
 using System.Diagnostics.CodeAnalysis;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
-using BRADATRO.Everest.RMIM.CA.R020402.Interfaces;
 
 namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT090108CA
 {

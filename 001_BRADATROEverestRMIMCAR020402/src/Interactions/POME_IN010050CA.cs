@@ -7,7 +7,6 @@ using BRADATRO.Everest.DataTypes.Primitives;
 using BRADATRO.Everest.DataTypes.Interfaces;
 using BRADATRO.Everest.Interfaces;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
-using BRADATRO.Everest.RMIM.CA.R020402.Coll;
 using BRADATRO.Everest.RMIM.CA.R020402.MCAI_MT700212CA;
 using BRADATRO.Everest.RMIM.CA.R020402.MCCI_MT002200CA;
 using BRADATRO.Everest.RMIM.CA.R020402.QUQI_MT120008CA;

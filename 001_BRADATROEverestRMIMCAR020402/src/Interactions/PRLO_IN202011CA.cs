@@ -14,7 +14,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.Interactions
     /// Auto-generated interaction for message [PRLO_IN202011CA]
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("gpmr", "1.1.4684.37286"), global::System.SerializableAttribute(), global::System.ComponentModel.DescriptionAttribute("Location summary query response"), global::BRADATRO.Everest.Attributes.InteractionAttribute(TriggerEvent = "PRLO_TE202011CA"), global::BRADATRO.Everest.Attributes.StructureAttribute(Name = "PRLO_IN202011CA", StructureType = global::BRADATRO.Everest.Attributes.StructureAttribute.StructureAttributeType.Interaction)]
-    public class PRLO_IN202011CA : global::BRADATRO.Everest.RMIM.CA.R020402.MCCI_MT002300CA.Message<ControlActEvent<ServiceDeliveryLocation, ParameterList>>, global::BRADATRO.Everest.Interfaces.IInteraction, global::BRADATRO.Everest.Interfaces.IIdentifiable, global::BRADATRO.Everest.Interfaces.IGraphable
+    public class PRLO_IN202011CA : global::BRADATRO.Everest.RMIM.CA.R020402.MCCI_MT002300CA.Message<MFMI_MT700746CA.ControlActEvent<ServiceDeliveryLocation, ParameterList>>, global::BRADATRO.Everest.Interfaces.IInteraction, global::BRADATRO.Everest.Interfaces.IIdentifiable, global::BRADATRO.Everest.Interfaces.IGraphable
     {
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.Interactions
         /// <summary>
         /// Initializes a new instance of the PRLO_IN202011CA class
         /// </summary>
-        public PRLO_IN202011CA(global::BRADATRO.Everest.DataTypes.II id, global::BRADATRO.Everest.DataTypes.TS creationTime, global::BRADATRO.Everest.DataTypes.CS<global::BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ResponseMode> responseModeCode, global::BRADATRO.Everest.DataTypes.II interactionId, global::BRADATRO.Everest.DataTypes.LIST<global::BRADATRO.Everest.DataTypes.II> profileId, global::BRADATRO.Everest.DataTypes.CS<global::BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ProcessingID> processingCode, global::BRADATRO.Everest.DataTypes.CS<global::BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.AcknowledgementCondition> acceptAckCode, MCCI_MT002200CA.Receiver receiver, MCCI_MT002200CA.Sender sender, MCCI_MT002200CA.Acknowledgement acknowledgement, ControlActEvent<ServiceDeliveryLocation, ParameterList> controlActEvent)
+        public PRLO_IN202011CA(global::BRADATRO.Everest.DataTypes.II id, global::BRADATRO.Everest.DataTypes.TS creationTime, global::BRADATRO.Everest.DataTypes.CS<global::BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ResponseMode> responseModeCode, global::BRADATRO.Everest.DataTypes.II interactionId, global::BRADATRO.Everest.DataTypes.LIST<global::BRADATRO.Everest.DataTypes.II> profileId, global::BRADATRO.Everest.DataTypes.CS<global::BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ProcessingID> processingCode, global::BRADATRO.Everest.DataTypes.CS<global::BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.AcknowledgementCondition> acceptAckCode, MCCI_MT002200CA.Receiver receiver, MCCI_MT002200CA.Sender sender, MCCI_MT002200CA.Acknowledgement acknowledgement, MFMI_MT700746CA.ControlActEvent<ServiceDeliveryLocation, ParameterList> controlActEvent)
         {
             // The control act is stored in the base field directly, and is the same object later
             // returned through IInteraction.ControlAct.
@@ -119,7 +119,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.Interactions
         /// <summary>
         /// Initializes a new instance of the PRLO_IN202011CA class
         /// </summary>
-        public PRLO_IN202011CA(global::BRADATRO.Everest.DataTypes.II id, global::BRADATRO.Everest.DataTypes.TS creationTime, global::BRADATRO.Everest.DataTypes.ST securityText, global::BRADATRO.Everest.DataTypes.CS<global::BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ResponseMode> responseModeCode, global::BRADATRO.Everest.DataTypes.II interactionId, global::BRADATRO.Everest.DataTypes.LIST<global::BRADATRO.Everest.DataTypes.II> profileId, global::BRADATRO.Everest.DataTypes.CS<global::BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ProcessingID> processingCode, global::BRADATRO.Everest.DataTypes.CS<global::BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.AcknowledgementCondition> acceptAckCode, MCCI_MT002200CA.Receiver receiver, MCCI_MT002200CA.RespondTo respondTo, MCCI_MT002200CA.Sender sender, MCCI_MT002300CA.AttentionLine attentionLine, MCCI_MT002200CA.Acknowledgement acknowledgement, ControlActEvent<ServiceDeliveryLocation, ParameterList> controlActEvent)
+        public PRLO_IN202011CA(global::BRADATRO.Everest.DataTypes.II id, global::BRADATRO.Everest.DataTypes.TS creationTime, global::BRADATRO.Everest.DataTypes.ST securityText, global::BRADATRO.Everest.DataTypes.CS<global::BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ResponseMode> responseModeCode, global::BRADATRO.Everest.DataTypes.II interactionId, global::BRADATRO.Everest.DataTypes.LIST<global::BRADATRO.Everest.DataTypes.II> profileId, global::BRADATRO.Everest.DataTypes.CS<global::BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ProcessingID> processingCode, global::BRADATRO.Everest.DataTypes.CS<global::BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.AcknowledgementCondition> acceptAckCode, MCCI_MT002200CA.Receiver receiver, MCCI_MT002200CA.RespondTo respondTo, MCCI_MT002200CA.Sender sender, MCCI_MT002300CA.AttentionLine attentionLine, MCCI_MT002200CA.Acknowledgement acknowledgement, MFMI_MT700746CA.ControlActEvent<ServiceDeliveryLocation, ParameterList> controlActEvent)
         {
             // This is the only constructor that sets SecurityText, RespondTo and AttentionLine.
             this.Id = id;
@@ -144,11 +144,11 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.Interactions
         /// <summary>
         /// Creates a new instance of ControlActEvent'[0..1] with all mandatory properties
         /// </summary>
-        public static ControlActEvent<ServiceDeliveryLocation, ParameterList> CreateControlActEvent(global::BRADATRO.Everest.DataTypes.II id, global::BRADATRO.Everest.DataTypes.CV<string> code)
+        public static MFMI_MT700746CA.ControlActEvent<ServiceDeliveryLocation, ParameterList> CreateControlActEvent(global::BRADATRO.Everest.DataTypes.II id, global::BRADATRO.Everest.DataTypes.CV<string> code)
         {
             // Only Id and Code are set; QueryAck and QueryByParameter remain unset and must be
             // assigned before the response is complete.
-            ControlActEvent<ServiceDeliveryLocation, ParameterList> retVal = new ControlActEvent<ServiceDeliveryLocation, ParameterList>();
+            MFMI_MT700746CA.ControlActEvent<ServiceDeliveryLocation, ParameterList> retVal = new MFMI_MT700746CA.ControlActEvent<ServiceDeliveryLocation, ParameterList>();
             retVal.Id = id;
             retVal.Code = code;
             return retVal;
@@ -157,20 +157,20 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.Interactions
         /// <summary>
         /// Creates a new default instance of ControlActEvent'[0..1] - meant for initializer calls
         /// </summary>
-        public static ControlActEvent<ServiceDeliveryLocation, ParameterList> CreateControlActEvent()
+        public static MFMI_MT700746CA.ControlActEvent<ServiceDeliveryLocation, ParameterList> CreateControlActEvent()
         {
             // Returns an empty instance with no properties set, for use with object initializers.
-            return new ControlActEvent<ServiceDeliveryLocation, ParameterList>();
+            return new MFMI_MT700746CA.ControlActEvent<ServiceDeliveryLocation, ParameterList>();
         }
         
         /// <summary>
         /// Creates a new instance of ControlActEvent'[0..1] with all mandatory properties
         /// </summary>
-        public static ControlActEvent<ServiceDeliveryLocation, ParameterList> CreateControlActEvent(global::BRADATRO.Everest.DataTypes.II id, global::BRADATRO.Everest.DataTypes.CV<string> code, QueryAck queryAck, QueryByParameter<ParameterList> queryByParameter)
+        public static MFMI_MT700746CA.ControlActEvent<ServiceDeliveryLocation, ParameterList> CreateControlActEvent(global::BRADATRO.Everest.DataTypes.II id, global::BRADATRO.Everest.DataTypes.CV<string> code, QueryAck queryAck, QueryByParameter<ParameterList> queryByParameter)
         {
             // Sets the mandatory properties plus the query acknowledgement and the echoed query
             // parameters; the found locations in Subject are left unset.
-            ControlActEvent<ServiceDeliveryLocation, ParameterList> retVal = new ControlActEvent<ServiceDeliveryLocation, ParameterList>();
+            MFMI_MT700746CA.ControlActEvent<ServiceDeliveryLocation, ParameterList> retVal = new MFMI_MT700746CA.ControlActEvent<ServiceDeliveryLocation, ParameterList>();
             retVal.Id = id;
             retVal.Code = code;
             retVal.QueryAck = queryAck;
@@ -181,11 +181,11 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.Interactions
         /// <summary>
         /// Creates a new instance of ControlActEvent'[0..1] with all mandatory and notnull properties
         /// </summary>
-        public static ControlActEvent<ServiceDeliveryLocation, ParameterList> CreateControlActEvent(global::BRADATRO.Everest.DataTypes.II id, global::BRADATRO.Everest.DataTypes.CV<string> code, global::BRADATRO.Everest.DataTypes.IVL<global::BRADATRO.Everest.DataTypes.TS> effectiveTime, global::BRADATRO.Everest.DataTypes.CV<string> reasonCode, global::BRADATRO.Everest.DataTypes.CE<string> languageCode, Subject2<ServiceDeliveryLocation> subject, QUQI_MT120008CA.Subject subjectOf, QueryAck queryAck, QueryByParameter<ParameterList> queryByParameter)
+        public static MFMI_MT700746CA.ControlActEvent<ServiceDeliveryLocation, ParameterList> CreateControlActEvent(global::BRADATRO.Everest.DataTypes.II id, global::BRADATRO.Everest.DataTypes.CV<string> code, global::BRADATRO.Everest.DataTypes.IVL<global::BRADATRO.Everest.DataTypes.TS> effectiveTime, global::BRADATRO.Everest.DataTypes.CV<string> reasonCode, global::BRADATRO.Everest.DataTypes.CE<string> languageCode, MFMI_MT700746CA.Subject2<ServiceDeliveryLocation> subject, QUQI_MT120008CA.Subject subjectOf, QueryAck queryAck, QueryByParameter<ParameterList> queryByParameter)
         {
             // Sets every property this helper knows, wrapping the single subject and single
             // subjectOf in one-element lists.
-            ControlActEvent<ServiceDeliveryLocation, ParameterList> retVal = new ControlActEvent<ServiceDeliveryLocation, ParameterList>();
+            MFMI_MT700746CA.ControlActEvent<ServiceDeliveryLocation, ParameterList> retVal = new MFMI_MT700746CA.ControlActEvent<ServiceDeliveryLocation, ParameterList>();
             retVal.Id = id;
             retVal.Code = code;
             retVal.EffectiveTime = effectiveTime;
@@ -193,7 +193,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.Interactions
             retVal.LanguageCode = languageCode;
             // The subject is wrapped in a one-element list, so a null argument gives a list with
             // one null element, not an empty list. The same holds for SubjectOf on the next line.
-            retVal.Subject = new List<Subject2<ServiceDeliveryLocation>>(new Subject2<ServiceDeliveryLocation>[] {subject});
+            retVal.Subject = new List<MFMI_MT700746CA.Subject2<ServiceDeliveryLocation>>(new MFMI_MT700746CA.Subject2<ServiceDeliveryLocation>[] {subject});
             retVal.SubjectOf = new List<QUQI_MT120008CA.Subject>(new QUQI_MT120008CA.Subject[] {subjectOf});
             retVal.QueryAck = queryAck;
             retVal.QueryByParameter = queryByParameter;
@@ -273,7 +273,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.Interactions
         /// <summary>
         /// Creates a new instance of ParameterList'[0..1] with all mandatory properties
         /// </summary>
-        public static ParameterList CreateParameterList(Address address, AmendedSinceDateTime amendedSinceDateTime, EHRRepositoryId eHRRepositoryId, LocationMobileIndicator locationMobileIndicator, LocationPlaceType locationPlaceType, LocationServiceType locationServiceType, NameContains nameContains, NearAddress nearAddress, RecordStatus recordStatus, RecordType recordType, RegionId regionId, ResponsibleOrganizationId responsibleOrganizationId, SearchRadius searchRadius)
+        public static ParameterList CreateParameterList(Address address, AmendedSinceDateTime amendedSinceDateTime, EHRRepositoryId eHRRepositoryId, LocationMobileIndicator locationMobileIndicator, LocationPlaceType locationPlaceType, LocationServiceType locationServiceType, NameContains nameContains, NearAddress nearAddress, PRPA_MT202306CA.RecordStatus recordStatus, RecordType recordType, RegionId regionId, ResponsibleOrganizationId responsibleOrganizationId, SearchRadius searchRadius)
         {
             // This overload leaves ProtocolId unset; use the next overload to supply it.
             ParameterList retVal = new ParameterList();
@@ -309,7 +309,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.Interactions
         /// <summary>
         /// Creates a new instance of ParameterList'[0..1] with all mandatory and notnull properties
         /// </summary>
-        public static ParameterList CreateParameterList(Address address, AmendedSinceDateTime amendedSinceDateTime, EHRRepositoryId eHRRepositoryId, LocationMobileIndicator locationMobileIndicator, LocationPlaceType locationPlaceType, LocationServiceType locationServiceType, NameContains nameContains, NearAddress nearAddress, ProtocolId protocolId, RecordStatus recordStatus, RecordType recordType, RegionId regionId, ResponsibleOrganizationId responsibleOrganizationId, SearchRadius searchRadius)
+        public static ParameterList CreateParameterList(Address address, AmendedSinceDateTime amendedSinceDateTime, EHRRepositoryId eHRRepositoryId, LocationMobileIndicator locationMobileIndicator, LocationPlaceType locationPlaceType, LocationServiceType locationServiceType, NameContains nameContains, NearAddress nearAddress, ProtocolId protocolId, PRPA_MT202306CA.RecordStatus recordStatus, RecordType recordType, RegionId regionId, ResponsibleOrganizationId responsibleOrganizationId, SearchRadius searchRadius)
         {
             ParameterList retVal = new ParameterList();
             retVal.Address = address;

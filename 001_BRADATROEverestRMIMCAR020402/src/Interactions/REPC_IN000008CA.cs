@@ -8,7 +8,6 @@ using BRADATRO.Everest.DataTypes.Interfaces;
 using BRADATRO.Everest.DataTypes;
 using BRADATRO.Everest.Attributes;
 using BRADATRO.Everest.RMIM.CA.R020402.Interactions;
-using BRADATRO.Everest.RMIM.CA.R020402.Datatypes;
 namespace BRADATRO.Everest.RMIM.CA.R020402.Interactions
 {
     /// <summary>

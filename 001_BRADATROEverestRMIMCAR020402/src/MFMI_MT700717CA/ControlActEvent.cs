@@ -7,8 +7,6 @@ using BRADATRO.Everest.Attributes;
 using System.Collections.Generic;
 using BRADATRO.Everest.DataTypes;
 using BRADATRO.Everest.DataTypes.Interfaces;
-using BRADATRO.Everest.RMIM.CA.R020402.Interfaces;
-using BRADATRO.Everest.RMIM.Interfaces;
 using BRADATRO.Everest.Interfaces;
 using BRADATRO.Everest.RMIM.CA.R020402.MCAI_MT700212CA;
 using BRADATRO.Everest.RMIM.CA.R020402.MFMI_MT700717CA;

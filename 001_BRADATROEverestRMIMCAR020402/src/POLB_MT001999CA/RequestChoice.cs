@@ -12,7 +12,6 @@ using BRADATRO.Everest.Interfaces;
 using BRADATRO.Everest.Design;
 using System.ComponentModel;
 using BRADATRO.Everest.Connectors;
-using BRADATRO.Everest.Serializers;
 using BRADATRO.Everest.Exceptions;
 
 namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT001999CA

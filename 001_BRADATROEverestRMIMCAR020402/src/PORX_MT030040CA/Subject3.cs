@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using BRADATRO.Everest.RMIM.CA.R020402.Attributes;
 using System.ComponentModel;
 using BRADATRO.Everest.Connectors;
 using System.Xml.Serialization;
@@ -11,7 +10,6 @@ using BRADATRO.Everest.Design;
 using BRADATRO.Everest.Exceptions;
 using BRADATRO.Everest.DataTypes.Interfaces;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
-using BRADATRO.Everest.RMIM.CA.R020402.Datatypes;
 namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT030040CA {
     /// <summary>
     ///  has refusals

@@ -1,5 +1,4 @@
 using System;
-using BRADATRO.Everest.RMIM.CA.R020402.Attributes;
 using System.ComponentModel;
 using BRADATRO.Everest.Connectors;
 using System.Xml.Serialization;
@@ -10,7 +9,6 @@ using BRADATRO.Everest.Design;
 using BRADATRO.Everest.Exceptions;
 using BRADATRO.Everest.DataTypes.Interfaces;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
-using BRADATRO.Everest.RMIM.CA.R020402.Datatypes;
 namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT040010CA {
     /// <summary>
     /// c:*administered

@@ -1,4 +1,3 @@
-using BRADATRO.Everest.RMIM.CA.R020402.Attributes;
 using BRADATRO.Everest.Connectors;
 using System.Xml.Serialization;
 using BRADATRO.Everest.Attributes;
@@ -7,7 +6,6 @@ using BRADATRO.Everest.Interfaces;
 using BRADATRO.Everest.Exceptions;
 using BRADATRO.Everest.DataTypes.Interfaces;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
-using BRADATRO.Everest.RMIM.CA.R020402.Datatypes;
 namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT040010CA
 {
 	/// <summary>

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using BRADATRO.Everest.DataTypes.Interfaces;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
 using BRADATRO.Everest.RMIM.CA.R020402.RIM;
-using BRADATRO.Everest.RMIM.CA.R020402.Attributes;
 using System.Text;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using BRADATRO.Everest.Xml;
 using BRADATRO.Everest.DataTypes;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
-using BRADATRO.Everest.RMIM.CA.R020402.Interfaces;
 
 namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060340CA
 {

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Text;
-using BRADATRO.Everest.RMIM.CA.R020402.Attributes;
 using System.Collections.Generic;
 using BRADATRO.Everest.Interfaces;
 using BRADATRO.Everest.Attributes;

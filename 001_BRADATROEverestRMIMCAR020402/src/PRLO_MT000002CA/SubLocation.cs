@@ -1,5 +1,4 @@
 using System.Text;
-using BRADATRO.Everest.RMIM.CA.R020402.Attributes;
 using BRADATRO.Everest.Interfaces;
 using BRADATRO.Everest.Attributes;
 using BRADATRO.Everest.RMIM.CA.R020402.RIM;

@@ -1,4 +1,3 @@
-using BRADATRO.Everest.RMIM.CA.R020402.Attributes;
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
@@ -6,11 +5,9 @@ using BRADATRO.Everest.Attributes;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
 using BRADATRO.Everest.Exceptions;
 using BRADATRO.Everest.Interfaces;
-using BRADATRO.Everest.RMIM.CA.R020402.DataTypes;
 using System.Linq;
 using BRADATRO.Everest.DataTypes;
 using System.Reflection;
-using BRADATRO.Everest.RMIM.CA.R020402.Interfaces;
 using System.CodeDom.Compiler;
 namespace BRADATRO.Everest.RMIM.CA.R020402.PRPA_MT101003CA
 {

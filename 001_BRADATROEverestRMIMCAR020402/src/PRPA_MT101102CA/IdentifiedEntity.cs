@@ -1,4 +1,3 @@
-using BRADATRO.Everest.RMIM.CA.R020402.Attributes;
 using System;
 using System.Text;
 using System.Xml.Serialization;
@@ -7,11 +6,9 @@ using BRADATRO.Everest.Attributes;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
 using BRADATRO.Everest.Exceptions;
 using BRADATRO.Everest.Interfaces;
-using BRADATRO.Everest.RMIM.CA.R020402.DataTypes;
 using System.Linq;
 using BRADATRO.Everest.DataTypes;
 using System.Reflection;
-using BRADATRO.Everest.RMIM.CA.R020402.Interfaces;
 using System.CodeDom.Compiler;
 namespace BRADATRO.Everest.RMIM.CA.R020402.PRPA_MT101102CA
 {

@@ -1,7 +1,6 @@
 using System;
 using BRADATRO.Everest.Attributes;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
-using BRADATRO.Everest.RMIM.CA.R020402.DataTypes;
 using BRADATRO.Everest.Connectors;
 using System.ComponentModel;
 using System.Xml.Serialization;

@@ -6,8 +6,6 @@ using BRADATRO.Everest.Attributes;
 using BRADATRO.Everest.DataTypes;
 using BRADATRO.Everest.DataTypes.Interfaces;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
-using BRADATRO.Everest.RMIM.CA.R020402.DataTypes;
-using BRADATRO.Everest.RMIM.CA.R020402.Rhim;
 
 namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT000008CA {
     ///<summary>

@@ -3,10 +3,8 @@ using BRADATRO.Everest.Connectors;
 using System.Xml.Serialization;
 using BRADATRO.Everest.Attributes;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
-using BRADATRO.Everest.RMIM.CA.R020402.Interfaces;
 using BRADATRO.Everest.Interfaces;
 using BRADATRO.Everest.Exceptions;
-using BRADATRO.Everest.RMIM.CA.R020402.Attributes;
 using ActParticipation = BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ParticipationType;
 
 namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT230003CA

@@ -1,8 +1,6 @@
 using BRADATRO.Everest.RMIM.CA.R020402.REPC_MT500001CA;
 using System;
 using BRADATRO.Everest.RMIM.CA.R020402.RIM;
-using BRADATRO.Everest.RMIM.CA.R020402.Attributes;
-using BRADATRO.Everest.RMIM.CA.R020402.Interfaces;
 
 namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT500001CA
 {

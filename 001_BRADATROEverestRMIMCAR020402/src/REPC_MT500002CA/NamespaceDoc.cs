@@ -1,6 +1,4 @@
 using BRADATRO.Everest.RMIM.CA.R020402.RIM;
-using BRADATRO.Everest.RMIM.CA.R020402.Attributes;
-using BRADATRO.Everest.RMIM.CA.R020402.Interfaces;
 
 namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT500002CA
 {

@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT080100CA
+{
+    /// <summary>
+    /// Subject1
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "Subject1", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class Subject1 : InfrastructureRoot, IGraphable
+    {
+    }
+}

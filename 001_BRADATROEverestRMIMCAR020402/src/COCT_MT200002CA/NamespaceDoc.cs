@@ -1,0 +1,7 @@
+namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT200002CA {
+    /// <summary>
+    /// NamespaceDoc
+    /// </summary>
+    class NamespaceDoc {
+    }
+}

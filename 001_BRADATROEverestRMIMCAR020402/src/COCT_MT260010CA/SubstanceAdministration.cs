@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT260010CA
+{
+    /// <summary>
+    /// SubstanceAdministration
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "SubstanceAdministration", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class SubstanceAdministration : InfrastructureRoot, IGraphable
+    {
+    }
+}

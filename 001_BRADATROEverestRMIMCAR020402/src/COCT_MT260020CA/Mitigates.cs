@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT260020CA
+{
+    /// <summary>
+    /// Mitigates
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "Mitigates", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class Mitigates : InfrastructureRoot, IGraphable
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT470012CA
+{
+    /// <summary>
+    /// Subject2
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "Subject2", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class Subject2 : InfrastructureRoot, IGraphable
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT470012CA
+{
+    /// <summary>
+    /// SubjectChoice
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "SubjectChoice", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class SubjectChoice : InfrastructureRoot, IGraphable
+    {
+    }
+}

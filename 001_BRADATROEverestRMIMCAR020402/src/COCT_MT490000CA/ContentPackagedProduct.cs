@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT490000CA
+{
+    /// <summary>
+    /// ContentPackagedProduct
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "ContentPackagedProduct", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class ContentPackagedProduct : InfrastructureRoot, IGraphable
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT680000CA
+{
+    /// <summary>
+    /// AdjudicatedInvoiceElementGroup
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "AdjudicatedInvoiceElementGroup", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class AdjudicatedInvoiceElementGroup : InfrastructureRoot, IGraphable
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT910108CA
+{
+    /// <summary>
+    /// PersonalRelationship
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "PersonalRelationship", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class PersonalRelationship : InfrastructureRoot, IGraphable
+    {
+    }
+}

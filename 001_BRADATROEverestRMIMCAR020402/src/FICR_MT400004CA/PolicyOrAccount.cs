@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT400004CA
+{
+    /// <summary>
+    /// PolicyOrAccount
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "PolicyOrAccount", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class PolicyOrAccount : InfrastructureRoot, IGraphable
+    {
+    }
+}

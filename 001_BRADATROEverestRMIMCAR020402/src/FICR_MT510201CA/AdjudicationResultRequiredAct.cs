@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT510201CA
+{
+    /// <summary>
+    /// AdjudicationResultRequiredAct
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "AdjudicationResultRequiredAct", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class AdjudicationResultRequiredAct : InfrastructureRoot, IGraphable
+    {
+    }
+}

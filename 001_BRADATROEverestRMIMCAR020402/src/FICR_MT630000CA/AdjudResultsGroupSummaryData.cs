@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT630000CA
+{
+    /// <summary>
+    /// AdjudResultsGroupSummaryData
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "AdjudResultsGroupSummaryData", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class AdjudResultsGroupSummaryData : InfrastructureRoot, IGraphable
+    {
+    }
+}

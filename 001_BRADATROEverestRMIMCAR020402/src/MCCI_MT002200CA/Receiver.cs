@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.MCCI_MT002200CA
+{
+    /// <summary>
+    /// Receiver
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "Receiver", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class Receiver : InfrastructureRoot, IGraphable
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT020510CA {
+    /// <summary>
+    /// NamespaceDoc
+    /// </summary>
+    class NamespaceDoc {
+    }
+}

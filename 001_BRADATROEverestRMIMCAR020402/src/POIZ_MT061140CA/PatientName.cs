@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT061140CA
+{
+    /// <summary>
+    /// PatientName
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "PatientName", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class PatientName : InfrastructureRoot, IGraphable
+    {
+    }
+}

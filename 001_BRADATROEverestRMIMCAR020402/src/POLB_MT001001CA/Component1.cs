@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT001001CA
+{
+    /// <summary>
+    /// Component1
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "Component1", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class Component1 : InfrastructureRoot, IGraphable
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT001010CA
+{
+    /// <summary>
+    /// RequestChoice
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "RequestChoice", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class RequestChoice : InfrastructureRoot, IGraphable
+    {
+    }
+}

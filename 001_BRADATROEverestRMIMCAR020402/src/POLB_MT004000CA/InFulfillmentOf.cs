@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT004000CA
+{
+    /// <summary>
+    /// InFulfillmentOf
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "InFulfillmentOf", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class InFulfillmentOf : InfrastructureRoot, IGraphable
+    {
+    }
+}

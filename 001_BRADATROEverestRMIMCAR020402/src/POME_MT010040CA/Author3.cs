@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
+{
+    /// <summary>
+    /// Author3
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "Author3", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class Author3 : InfrastructureRoot, IGraphable
+    {
+    }
+}

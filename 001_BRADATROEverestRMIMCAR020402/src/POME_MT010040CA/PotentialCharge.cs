@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
+{
+    /// <summary>
+    /// PotentialCharge
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "PotentialCharge", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class PotentialCharge : InfrastructureRoot, IGraphable
+    {
+    }
+}

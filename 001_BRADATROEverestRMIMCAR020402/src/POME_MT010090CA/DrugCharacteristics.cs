@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010090CA
+{
+    /// <summary>
+    /// DrugCharacteristics
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "DrugCharacteristics", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class DrugCharacteristics : InfrastructureRoot, IGraphable
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060280CA
+{
+    /// <summary>
+    /// IncludePendingChangesIndicator
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "IncludePendingChangesIndicator", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class IncludePendingChangesIndicator : InfrastructureRoot, IGraphable
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.PRPA_MT202317CA
+{
+    /// <summary>
+    /// ServiceDeliveryLocation
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "ServiceDeliveryLocation", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class ServiceDeliveryLocation : InfrastructureRoot, IGraphable
+    {
+    }
+}

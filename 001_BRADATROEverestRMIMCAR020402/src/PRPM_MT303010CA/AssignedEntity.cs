@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.PRPM_MT303010CA
+{
+    /// <summary>
+    /// AssignedEntity
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "AssignedEntity", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class AssignedEntity : InfrastructureRoot, IGraphable
+    {
+    }
+}

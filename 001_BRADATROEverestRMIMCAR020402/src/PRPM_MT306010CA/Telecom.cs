@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.PRPM_MT306010CA
+{
+    /// <summary>
+    /// Telecom
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "Telecom", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class Telecom : InfrastructureRoot, IGraphable
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.PRPM_MT306050CA
+{
+    /// <summary>
+    /// DOB
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "DOB", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class DOB : InfrastructureRoot, IGraphable
+    {
+    }
+}

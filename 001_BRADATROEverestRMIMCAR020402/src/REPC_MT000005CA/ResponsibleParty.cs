@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT000005CA
+{
+    /// <summary>
+    /// ResponsibleParty
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "ResponsibleParty", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class ResponsibleParty : InfrastructureRoot, IGraphable
+    {
+    }
+}

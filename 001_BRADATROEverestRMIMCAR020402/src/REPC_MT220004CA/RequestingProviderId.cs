@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT220004CA
+{
+    /// <summary>
+    /// RequestingProviderId
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "RequestingProviderId", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class RequestingProviderId : InfrastructureRoot, IGraphable
+    {
+    }
+}

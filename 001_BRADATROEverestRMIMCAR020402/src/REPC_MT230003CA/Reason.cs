@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT230003CA
+{
+    /// <summary>
+    /// Reason
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "Reason", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class Reason : InfrastructureRoot, IGraphable
+    {
+    }
+}

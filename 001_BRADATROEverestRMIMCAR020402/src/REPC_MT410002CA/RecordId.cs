@@ -1,0 +1,16 @@
+using System;
+using BRADATRO.Everest.Attributes;
+using BRADATRO.Everest.Interfaces;
+using BRADATRO.Everest.RMIM.CA.R020402.RIM;
+
+namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT410002CA
+{
+    /// <summary>
+    /// RecordId
+    /// </summary>
+    [Serializable]
+    [Structure(Name = "RecordId", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
+    public class RecordId : InfrastructureRoot, IGraphable
+    {
+    }
+}

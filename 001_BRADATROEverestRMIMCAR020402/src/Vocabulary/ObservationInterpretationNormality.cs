@@ -1,0 +1,9 @@
+namespace BRADATRO.Everest.RMIM.CA.R020402.Vocabulary
+{
+    /// <summary>
+    /// ObservationInterpretationNormality
+    /// </summary>
+    public enum ObservationInterpretationNormality
+    {
+    }
+}
