@@ -10,7 +10,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT050201CA
     /// </summary>
     [Serializable]
     [Structure(Name = "Patient", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class Patient : InfrastructureRoot, IGraphable
+    public class Patient : BRADATRO.Everest.RMIM.CA.R020402.QUQI_MT120006CA.Patient, IGraphable
     {
     }
 }

@@ -10,7 +10,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT680000CA
     /// </summary>
     [Serializable]
     [Structure(Name = "InvoiceElementChoice", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class InvoiceElementChoice : InfrastructureRoot, IGraphable
+    public abstract class InvoiceElementChoice : InfrastructureRoot, IGraphable
     {
     }
 }

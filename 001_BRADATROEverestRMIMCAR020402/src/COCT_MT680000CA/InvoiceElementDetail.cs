@@ -10,7 +10,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT680000CA
     /// </summary>
     [Serializable]
     [Structure(Name = "InvoiceElementDetail", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class InvoiceElementDetail : InfrastructureRoot, IGraphable
+    public class InvoiceElementDetail : InvoiceElementChoice, IGraphable
     {
     }
 }

@@ -10,7 +10,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT680000CA
     /// </summary>
     [Serializable]
     [Structure(Name = "InvoiceElementGroup", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class InvoiceElementGroup : InfrastructureRoot, IGraphable
+    public class InvoiceElementGroup : InvoiceElementChoice, IGraphable
     {
     }
 }

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT400001CA
 {
     /// <summary>
-    /// SpecialAuthorizationCriteria
+    /// The criteria that support a special authorization request
     /// </summary>
     [Serializable]
     [Structure(Name = "SpecialAuthorizationCriteria", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

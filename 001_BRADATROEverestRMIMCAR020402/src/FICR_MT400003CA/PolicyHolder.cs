@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT400003CA
 {
     /// <summary>
-    /// PolicyHolder
+    /// The holder of the coverage policy that a special authorization applies to
     /// </summary>
     [Serializable]
     [Structure(Name = "PolicyHolder", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT400003CA
 {
     /// <summary>
-    /// SpecialAuthorization
+    /// The special authorization that a request is in fulfillment of
     /// </summary>
     [Serializable]
     [Structure(Name = "SpecialAuthorization", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

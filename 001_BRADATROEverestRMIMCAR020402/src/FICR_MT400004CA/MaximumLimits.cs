@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT400004CA
 {
     /// <summary>
-    /// MaximumLimits
+    /// The maximum limits placed on a special authorization
     /// </summary>
     [Serializable]
     [Structure(Name = "MaximumLimits", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT400004CA
 {
     /// <summary>
-    /// PersonalRelationship
+    /// The personal relationship of a person with authority over the covered party
     /// </summary>
     [Serializable]
     [Structure(Name = "PersonalRelationship", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT400004CA
 {
     /// <summary>
-    /// PolicyOrAccount
+    /// The coverage policy or account that a special authorization applies to
     /// </summary>
     [Serializable]
     [Structure(Name = "PolicyOrAccount", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

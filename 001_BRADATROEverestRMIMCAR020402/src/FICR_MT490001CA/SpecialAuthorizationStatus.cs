@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT490001CA
 {
     /// <summary>
-    /// SpecialAuthorizationStatus
+    /// Query parameter: the status of the special authorizations asked for
     /// </summary>
     [Serializable]
     [Structure(Name = "SpecialAuthorizationStatus", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

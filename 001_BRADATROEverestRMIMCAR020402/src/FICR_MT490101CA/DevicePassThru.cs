@@ -1,4 +1,6 @@
 using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
 using BRADATRO.Everest.Attributes;
 using BRADATRO.Everest.Interfaces;
 using BRADATRO.Everest.RMIM.CA.R020402.RIM;
@@ -6,11 +8,95 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT490101CA
 {
     /// <summary>
-    /// DevicePassThru
+    /// The device that a special authorization is requested for, passed through as is
     /// </summary>
     [Serializable]
+    [GeneratedCode("gpmr", "1.1.4684.37286")]
+    [Description("DevicePassThru")]
     [Structure(Name = "DevicePassThru", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class DevicePassThru : InfrastructureRoot, IGraphable
+    [Realization(Name = "Act")]
+    public class DevicePassThru : BRADATRO.Everest.RMIM.CA.R020402.FICR_MT400004CA.SpecialAuthorizationChoice, IGraphable, IEquatable<DevicePassThru>, ICloneable
     {
+        private readonly object m_objectRefId = new object();
+
+        /// <summary>
+        /// The device product the request acts upon
+        /// </summary>
+        [Property(Name = "directTarget", PropertyType = PropertyAttribute.AttributeAttributeType.Traversable, Conformance = PropertyAttribute.AttributeConformanceType.Mandatory, SortKey = 0)]
+        [Description("directTarget")]
+        [Realization(Name = "participation")]
+        [Category("Mandatory")]
+        [TypeConverter(typeof(ExpandableObjectConverter))]
+        [Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        public BRADATRO.Everest.RMIM.CA.R020402.FICR_MT400004CA.DirectTarget2 DirectTarget { get; set; }
+
+        #region Constructors
+        /// <summary>
+        /// Create a new instance of an empty FICR_MT490101CA.DevicePassThru
+        /// </summary>
+        public DevicePassThru()
+        {
+        }
+        #endregion
+
+        /// <summary>
+        /// Validate that this instance is supported by the HL7 Specification
+        /// </summary>
+        public override bool Validate()
+        {
+            bool isValid = base.Validate();
+            if (!isValid) return false;
+
+            // Validate property DirectTarget
+            if (DirectTarget == null) return false;
+            System.Reflection.MethodInfo directTargetValidate = DirectTarget.GetType().GetMethod("Validate");
+            isValid &= directTargetValidate != null ? (bool)directTargetValidate.Invoke(DirectTarget, null) : true;
+
+            return isValid;
+        }
+
+        /// <summary>
+        /// Compare this instance with another instance
+        /// </summary>
+        public bool Equals(DevicePassThru other)
+        {
+            if (other == null) return false;
+            bool isEqual = true;
+
+            isEqual &= this.DirectTarget != null ? this.DirectTarget.Equals(other.DirectTarget) : other.DirectTarget == null;
+            return isEqual;
+        }
+
+        /// <summary>
+        /// Determines whether this instance and another specified object have the same value.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj is DevicePassThru)
+                return this.Equals(obj as DevicePassThru);
+            else
+                return base.Equals(obj);
+        }
+
+        ///<summary>
+        /// Returns a hash code for this instance.
+        ///</summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 1;
+                hash = (hash * 17) + (this.DirectTarget == null ? 0 : this.DirectTarget.GetHashCode());
+                return hash;
+            }
+        }
+
+        /// <summary>
+        /// Create a shallow copy of this object
+        /// </summary>
+        public object Clone()
+        {
+            return this.MemberwiseClone();
+        }
     }
 }

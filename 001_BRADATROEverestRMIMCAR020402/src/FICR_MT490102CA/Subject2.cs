@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT490102CA
 {
     /// <summary>
-    /// Subject2
+    /// Links an event to the special authorization it is the subject of
     /// </summary>
     [Serializable]
     [Structure(Name = "Subject2", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT500201CA
 {
     /// <summary>
-    /// CoveredPartyAsPatient
+    /// The patient who is the beneficiary of the coverage policy
     /// </summary>
     [Serializable]
     [Structure(Name = "CoveredPartyAsPatient", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,11 +6,11 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT500201CA
 {
     /// <summary>
-    /// InvoiceElementDetail
+    /// A single billable invoice element that a payment is requested for
     /// </summary>
     [Serializable]
     [Structure(Name = "InvoiceElementDetail", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class InvoiceElementDetail : InfrastructureRoot, IGraphable
+    public class InvoiceElementDetail : InvoiceElementChoice, IGraphable
     {
     }
 }

@@ -6,11 +6,11 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT500201CA
 {
     /// <summary>
-    /// InvoiceElementGroup
+    /// A group of invoice elements that a payment is requested for
     /// </summary>
     [Serializable]
     [Structure(Name = "InvoiceElementGroup", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class InvoiceElementGroup : InfrastructureRoot, IGraphable
+    public class InvoiceElementGroup : InvoiceElementChoice, IGraphable
     {
     }
 }

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT500201CA
 {
     /// <summary>
-    /// ProviderBillingTaxAccount
+    /// The provider's billing tax account pertinent to a payment request
     /// </summary>
     [Serializable]
     [Structure(Name = "ProviderBillingTaxAccount", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

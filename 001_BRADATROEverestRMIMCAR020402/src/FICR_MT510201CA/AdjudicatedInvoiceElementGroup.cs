@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT510201CA
 {
     /// <summary>
-    /// AdjudicatedInvoiceElementGroup
+    /// The adjudicated invoice element group that a payment is made for
     /// </summary>
     [Serializable]
     [Structure(Name = "AdjudicatedInvoiceElementGroup", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

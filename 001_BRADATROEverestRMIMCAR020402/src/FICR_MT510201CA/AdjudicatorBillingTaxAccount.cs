@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT510201CA
 {
     /// <summary>
-    /// AdjudicatorBillingTaxAccount
+    /// The adjudicator's billing tax account pertinent to a payment
     /// </summary>
     [Serializable]
     [Structure(Name = "AdjudicatorBillingTaxAccount", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT510201CA
 {
     /// <summary>
-    /// Author2
+    /// The author of a policy or account
     /// </summary>
     [Serializable]
     [Structure(Name = "Author2", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT510201CA
 {
     /// <summary>
-    /// InsuranceCarrierRole
+    /// The insurance carrier that has direct authority
     /// </summary>
     [Serializable]
     [Structure(Name = "InsuranceCarrierRole", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT630000CA
 {
     /// <summary>
-    /// AdjudResultsGroupSummaryData
+    /// The summary amounts of a group of adjudication results
     /// </summary>
     [Serializable]
     [Structure(Name = "AdjudResultsGroupSummaryData", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT630000CA
 {
     /// <summary>
-    /// AdjudicatedInvoiceElementGroup
+    /// The adjudicated invoice element group that an adjudication result refers to
     /// </summary>
     [Serializable]
     [Structure(Name = "AdjudicatedInvoiceElementGroup", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

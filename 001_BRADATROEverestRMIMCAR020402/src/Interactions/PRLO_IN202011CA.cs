@@ -288,7 +288,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.Interactions
             retVal.LocationServiceType = new List<LocationServiceType>(new LocationServiceType[] {locationServiceType});
             retVal.NameContains = nameContains;
             retVal.NearAddress = nearAddress;
-            retVal.RecordStatus = new List<RecordStatus>(new RecordStatus[] {recordStatus});
+            retVal.RecordStatus = new List<PRPA_MT202306CA.RecordStatus>(new PRPA_MT202306CA.RecordStatus[] {recordStatus});
             retVal.RecordType = new List<RecordType>(new RecordType[] {recordType});
             retVal.RegionId = new List<RegionId>(new RegionId[] {regionId});
             retVal.ResponsibleOrganizationId = responsibleOrganizationId;
@@ -323,7 +323,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.Interactions
             // ProtocolId is repeatable like the other listed parameters: one value is wrapped in a
             // single-element list, and a null argument gives a list containing null.
             retVal.ProtocolId = new List<ProtocolId>(new ProtocolId[] {protocolId});
-            retVal.RecordStatus = new List<RecordStatus>(new RecordStatus[] {recordStatus});
+            retVal.RecordStatus = new List<PRPA_MT202306CA.RecordStatus>(new PRPA_MT202306CA.RecordStatus[] {recordStatus});
             retVal.RecordType = new List<RecordType>(new RecordType[] {recordType});
             retVal.RegionId = new List<RegionId>(new RegionId[] {regionId});
             retVal.ResponsibleOrganizationId = responsibleOrganizationId;

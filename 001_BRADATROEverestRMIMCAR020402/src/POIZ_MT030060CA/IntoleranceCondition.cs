@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT030060CA
 {
     /// <summary>
-    /// IntoleranceCondition
+    /// The intolerance condition that an immunization caused
     /// </summary>
     [Serializable]
     [Structure(Name = "IntoleranceCondition", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT060140CA
 {
     /// <summary>
-    /// PatientBirthDate
+    /// Query parameter: the birth date of the patient asked for
     /// </summary>
     [Serializable]
     [Structure(Name = "PatientBirthDate", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT060150CA
 {
     /// <summary>
-    /// AdministerableMedicine
+    /// The vaccine that was administered
     /// </summary>
     [Serializable]
     [Structure(Name = "AdministerableMedicine", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT060150CA
 {
     /// <summary>
-    /// Receiver
+    /// The party that received the immunization consent
     /// </summary>
     [Serializable]
     [Structure(Name = "Receiver", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT061140CA
 {
     /// <summary>
-    /// PatientName
+    /// Query parameter: the name of the patient asked for
     /// </summary>
     [Serializable]
     [Structure(Name = "PatientName", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT061150CA
 {
     /// <summary>
-    /// AntigenValidity
+    /// Whether the dose of an antigen in the vaccine is valid
     /// </summary>
     [Serializable]
     [Structure(Name = "AntigenValidity", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

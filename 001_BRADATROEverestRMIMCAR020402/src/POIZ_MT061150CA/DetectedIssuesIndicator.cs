@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT061150CA
 {
     /// <summary>
-    /// DetectedIssuesIndicator
+    /// Indicates whether issues were detected for the immunization
     /// </summary>
     [Serializable]
     [Structure(Name = "DetectedIssuesIndicator", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT061150CA
 {
     /// <summary>
-    /// Ingredients
+    /// An antigen ingredient of the vaccine
     /// </summary>
     [Serializable]
     [Structure(Name = "Ingredients", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT061150CA
 {
     /// <summary>
-    /// ManufacturedProduct
+    /// The manufactured product that the vaccine is
     /// </summary>
     [Serializable]
     [Structure(Name = "ManufacturedProduct", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

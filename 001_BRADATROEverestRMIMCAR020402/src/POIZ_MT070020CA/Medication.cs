@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT070020CA
 {
     /// <summary>
-    /// Medication
+    /// The vaccine that an immunization forecast is for
     /// </summary>
     [Serializable]
     [Structure(Name = "Medication", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

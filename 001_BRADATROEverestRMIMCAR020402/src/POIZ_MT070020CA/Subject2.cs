@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT070020CA
 {
     /// <summary>
-    /// Subject2
+    /// Links an immunization forecast to the acts it is about
     /// </summary>
     [Serializable]
     [Structure(Name = "Subject2", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

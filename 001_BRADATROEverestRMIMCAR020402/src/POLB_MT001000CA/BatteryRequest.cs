@@ -10,7 +10,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT001000CA
     /// </summary>
     [Serializable]
     [Structure(Name = "BatteryRequest", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class BatteryRequest : InfrastructureRoot, IGraphable
+    public class BatteryRequest : RequestChoice, IGraphable
     {
     }
 }

@@ -10,7 +10,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT001000CA
     /// </summary>
     [Serializable]
     [Structure(Name = "RequestChoice", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class RequestChoice : InfrastructureRoot, IGraphable
+    public abstract class RequestChoice : InfrastructureRoot, IGraphable
     {
     }
 }

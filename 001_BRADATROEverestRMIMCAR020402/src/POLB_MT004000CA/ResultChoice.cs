@@ -10,7 +10,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT004000CA
     /// </summary>
     [Serializable]
     [Structure(Name = "ResultChoice", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class ResultChoice : InfrastructureRoot, IGraphable
+    public abstract class ResultChoice : InfrastructureRoot, IGraphable
     {
     }
 }

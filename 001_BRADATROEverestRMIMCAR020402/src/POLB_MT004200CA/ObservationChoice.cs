@@ -10,7 +10,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT004200CA
     /// </summary>
     [Serializable]
     [Structure(Name = "ObservationChoice", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class ObservationChoice : InfrastructureRoot, IGraphable
+    public abstract class ObservationChoice : InfrastructureRoot, IGraphable
     {
     }
 }

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
 {
     /// <summary>
-    /// Characteristic
+    /// A characteristic of an administerable medicine
     /// </summary>
     [Serializable]
     [Structure(Name = "Characteristic", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
 {
     /// <summary>
-    /// Custodian
+    /// The custodian of a monitoring program
     /// </summary>
     [Serializable]
     [Structure(Name = "Custodian", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

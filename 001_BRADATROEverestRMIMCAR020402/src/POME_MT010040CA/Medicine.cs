@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
 {
     /// <summary>
-    /// Medicine
+    /// The medicine described as an administerable material
     /// </summary>
     [Serializable]
     [Structure(Name = "Medicine", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
 {
     /// <summary>
-    /// MedicineClass
+    /// The general class of medicine that a medicine is a specialization of
     /// </summary>
     [Serializable]
     [Structure(Name = "MedicineClass", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
 {
     /// <summary>
-    /// Patient
+    /// The patient that an administration guideline is for
     /// </summary>
     [Serializable]
     [Structure(Name = "Patient", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

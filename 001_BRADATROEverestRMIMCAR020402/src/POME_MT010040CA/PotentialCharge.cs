@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
 {
     /// <summary>
-    /// PotentialCharge
+    /// The potential charge that a medicine is the subject of
     /// </summary>
     [Serializable]
     [Structure(Name = "PotentialCharge", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
 {
     /// <summary>
-    /// Product
+    /// Links an administerable medicine to an act it is a product of (productOf2)
     /// </summary>
     [Serializable]
     [Structure(Name = "Product", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
 {
     /// <summary>
-    /// Reason
+    /// The reason for an administration guideline
     /// </summary>
     [Serializable]
     [Structure(Name = "Reason", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
 {
     /// <summary>
-    /// Subject9
+    /// Links an administerable medicine to an act it is the subject of (subjectOf2)
     /// </summary>
     [Serializable]
     [Structure(Name = "Subject9", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

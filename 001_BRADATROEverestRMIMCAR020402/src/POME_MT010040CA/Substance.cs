@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
 {
     /// <summary>
-    /// Substance
+    /// The substance that is an ingredient of a medicine
     /// </summary>
     [Serializable]
     [Structure(Name = "Substance", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

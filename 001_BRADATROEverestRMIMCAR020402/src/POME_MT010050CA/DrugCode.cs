@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010050CA
 {
     /// <summary>
-    /// DrugCode
+    /// Query parameter: the code of the drug asked for
     /// </summary>
     [Serializable]
     [Structure(Name = "DrugCode", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

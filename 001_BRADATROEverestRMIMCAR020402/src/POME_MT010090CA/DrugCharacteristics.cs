@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010090CA
 {
     /// <summary>
-    /// DrugCharacteristics
+    /// Query parameter: characteristics of the drugs asked for
     /// </summary>
     [Serializable]
     [Structure(Name = "DrugCharacteristics", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010090CA
 {
     /// <summary>
-    /// DrugForm
+    /// Query parameter: the form of the drugs asked for
     /// </summary>
     [Serializable]
     [Structure(Name = "DrugForm", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

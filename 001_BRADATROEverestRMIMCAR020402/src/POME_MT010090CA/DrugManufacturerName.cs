@@ -6,7 +6,7 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010090CA
 {
     /// <summary>
-    /// DrugManufacturerName
+    /// Query parameter: the manufacturer name of the drugs asked for
     /// </summary>
     [Serializable]
     [Structure(Name = "DrugManufacturerName", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]

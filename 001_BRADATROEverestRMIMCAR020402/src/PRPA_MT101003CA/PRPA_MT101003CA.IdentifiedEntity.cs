@@ -134,7 +134,7 @@ public BRADATRO.Everest.DataTypes.II Id
     [Realization(Name="player")]
     [System.ComponentModel.Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
     [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
-public BRADATRO.Everest.RMIM.CA.R020402.PRPA_MT101002CA.Person IdentifiedPerson
+public BRADATRO.Everest.RMIM.CA.R020402.PRPA_MT101003CA.Person IdentifiedPerson
 {
     get;
     set;
@@ -158,7 +158,7 @@ public IdentifiedEntity(BRADATRO.Everest.DataTypes.II id)
     /// <summary>
     /// Initializes a new instance of the IdentifiedEntity class
     /// </summary>
-public IdentifiedEntity(BRADATRO.Everest.DataTypes.II id, BRADATRO.Everest.RMIM.CA.R020402.PRPA_MT101002CA.Person identifiedPerson)
+public IdentifiedEntity(BRADATRO.Everest.DataTypes.II id, BRADATRO.Everest.RMIM.CA.R020402.PRPA_MT101003CA.Person identifiedPerson)
 {
     this.Id = id;
     this.IdentifiedPerson = identifiedPerson;

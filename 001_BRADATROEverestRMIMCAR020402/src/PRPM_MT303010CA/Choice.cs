@@ -6,11 +6,11 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.PRPM_MT303010CA
 {
     /// <summary>
-    /// Choice
+    /// Base of a choice (ServiceDeliveryLocation and POIZ_MT060150CA.NoImmunizationReason derive from it)
     /// </summary>
     [Serializable]
     [Structure(Name = "Choice", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class Choice : InfrastructureRoot, IGraphable
+    public abstract class Choice : InfrastructureRoot, IGraphable
     {
     }
 }

@@ -6,11 +6,11 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.PRPM_MT306011CA
 {
     /// <summary>
-    /// AssignedEntity
+    /// Assigned entity: a provider role played by a person on behalf of an organization (one of the RoleChoice options)
     /// </summary>
     [Serializable]
     [Structure(Name = "AssignedEntity", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class AssignedEntity : InfrastructureRoot, IGraphable
+    public class AssignedEntity : RoleChoice, IGraphable
     {
     }
 }

@@ -6,11 +6,11 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.PRPM_MT309000CA
 {
     /// <summary>
-    /// RoleChoice
+    /// Base of the choice of provider role (HealthCareProvider derives from it)
     /// </summary>
     [Serializable]
     [Structure(Name = "RoleChoice", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class RoleChoice : InfrastructureRoot, IGraphable
+    public abstract class RoleChoice : InfrastructureRoot, IGraphable
     {
     }
 }

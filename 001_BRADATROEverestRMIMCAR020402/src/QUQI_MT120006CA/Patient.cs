@@ -6,11 +6,11 @@ using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 namespace BRADATRO.Everest.RMIM.CA.R020402.QUQI_MT120006CA
 {
     /// <summary>
-    /// Patient
+    /// Patient: base of the choice of patient kinds a record target can hold
     /// </summary>
     [Serializable]
     [Structure(Name = "Patient", StructureType = StructureAttribute.StructureAttributeType.MessageType, IsEntryPoint = false)]
-    public class Patient : InfrastructureRoot, IGraphable
+    public abstract class Patient : InfrastructureRoot, IGraphable
     {
     }
 }
