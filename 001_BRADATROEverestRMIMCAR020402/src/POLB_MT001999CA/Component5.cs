@@ -223,8 +223,8 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT001999CA
                 
                 retVal &= (this.ContextConductionInd != null  ? this.ContextConductionInd.Equals(other.ContextConductionInd) : other.ContextConductionInd == null );
                 
-                
-                retVal &= (this.RequestChoice != null  ? this.RequestChoice.Equals(other.RequestChoice) : other.RequestChoice == null );
+                // As object, so the request's own class compares its values, not only RequestChoice's parts
+                retVal &= (this.RequestChoice != null  ? this.RequestChoice.Equals((object)other.RequestChoice) : other.RequestChoice == null );
                 
                 return retVal;
             }

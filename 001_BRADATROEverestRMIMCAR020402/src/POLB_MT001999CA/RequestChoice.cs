@@ -470,7 +470,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT001999CA
 			// retVal starts true and every check is combined with &=, so one failed check keeps
 			// the result false through all the checks that follow.
 			bool retVal = true;
-			if (other !=  null) {
+			if (other !=  null && other.GetType() == this.GetType()) {
 					// The counts are compared before any element, so the loop below indexes the
 					// other list only when both lists are the same length.
 					retVal &= this.Specimen.Count == other.Specimen.Count;
@@ -518,8 +518,8 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT001999CA
 					// compared. No base-class member, such as Id or StatusCode, is consulted here.
 					return retVal;
 			} 
-			// A null argument is never equal, even to an instance whose members are all empty or
-			// null.
+			// A null argument, or a request of another kind (a placer group against a battery request),
+			// is never equal, even to an instance whose members are all empty or null.
 			return false;
 		}
 		
@@ -536,8 +536,8 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT001999CA
 		/// <returns></returns>
 		public override bool Equals(object obj)
 		{
-			// Any RequestChoice subtype goes through the member-by-member comparison above. Every
-			// other object falls back to the base class's Equals.
+			// Any RequestChoice subtype goes through the comparison above, which refuses one of another
+			// kind. Every other object falls back to the base class's Equals.
 			if (obj is RequestChoice)
 				return this.Equals((obj as RequestChoice));
 			else 
