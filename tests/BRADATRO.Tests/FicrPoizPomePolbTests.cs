@@ -210,6 +210,14 @@ namespace BRADATRO.Tests
         }
 
         [Fact]
+        public void ResultSortKeyStartsAtItsDeclaredCode()
+        {
+            Res.ResultSortKey key = new Res.ResultSortKey(new ST("by date"));
+            Assert.Equal(new CV<string>("SRTKEY"), key.Code);
+            Assert.True(key.Validate());
+        }
+
+        [Fact]
         public void ResultInstancePayloadChoiceCreateHelpers()
         {
             II id = new II(Oid, "r");

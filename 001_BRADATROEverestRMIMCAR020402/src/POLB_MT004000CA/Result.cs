@@ -37,9 +37,9 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT004000CA
         /// </summary>
         private BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActMood> __moodCode = BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActMood.Eventoccurrence;
         /// <summary>
-        /// Code starts filled, so the Code null check passes unless a caller assigns null.
+        /// Code starts at "SRTKEY", the DefaultValue declared on the property.
         /// </summary>
-        private BRADATRO.Everest.DataTypes.CV<System.String> __code = BRADATRO.Everest.Connectors.Util.Convert<BRADATRO.Everest.DataTypes.CV<System.String>>("SCTEMP", false);
+        private BRADATRO.Everest.DataTypes.CV<System.String> __code = BRADATRO.Everest.Connectors.Util.Convert<BRADATRO.Everest.DataTypes.CV<System.String>>("SRTKEY", false);
         /// <summary>
         /// Default Constructor
         /// </summary>
