@@ -179,12 +179,12 @@ namespace BRADATRO.Tests
         public void TriggerEventNeedsAuthorAndSubject()
         {
             M700212.ControlActEvent<C260022.DetectedIssueEvent> act = new M700212.ControlActEvent<C260022.DetectedIssueEvent>(
-                Id("E1"), Code("PORX_TE060300CA"), new M700210.Author(), new M700212.Subject2<C260022.DetectedIssueEvent>());
+                Id("E1"), Code("PORX_TE060300CA"), new M700210.Author(), new M700212.Subject2<C260022.DetectedIssueEvent>(true, Issue("Duplicate therapy")));
             Assert.True(act.Validate());
             Assert.False(new M700212.ControlActEvent<C260022.DetectedIssueEvent>(Id("E1"), Code("PORX_TE060300CA")).Validate());
             AssertEqualsAndClone(act,
-                new M700212.ControlActEvent<C260022.DetectedIssueEvent>(Id("E1"), Code("PORX_TE060300CA"), new M700210.Author(), new M700212.Subject2<C260022.DetectedIssueEvent>()),
-                new M700212.ControlActEvent<C260022.DetectedIssueEvent>(Id("E2"), Code("PORX_TE060300CA"), new M700210.Author(), new M700212.Subject2<C260022.DetectedIssueEvent>()));
+                new M700212.ControlActEvent<C260022.DetectedIssueEvent>(Id("E1"), Code("PORX_TE060300CA"), new M700210.Author(), new M700212.Subject2<C260022.DetectedIssueEvent>(true, Issue("Duplicate therapy"))),
+                new M700212.ControlActEvent<C260022.DetectedIssueEvent>(Id("E2"), Code("PORX_TE060300CA"), new M700210.Author(), new M700212.Subject2<C260022.DetectedIssueEvent>(true, Issue("Duplicate therapy"))));
         }
 
         private static M700231.ControlActEvent RecordAct(string code)
@@ -200,14 +200,19 @@ namespace BRADATRO.Tests
             AssertEqualsAndClone(RecordAct("FICR_TE510201CA"), RecordAct("FICR_TE510201CA"), RecordAct("FICR_TE510202CA"));
         }
 
+        private static BRADATRO.Everest.RMIM.CA.R020402.MFMI_MT700717CA.Subject2<Registered> Registration()
+        {
+            return InteractionTests2.Registration(new Registered(Id("P1"), PrloPrpaPrpmRcmrTests.Person1003("Ann")));
+        }
+
         [Fact]
         public void RegistryControlActNeedsItsSubject()
         {
-            F700717.ControlActEvent<Registered> act = new F700717.ControlActEvent<Registered>(Id("E1"), Code("PRPA_TE101999CA"), new F700717.Subject2<Registered>());
+            F700717.ControlActEvent<Registered> act = new F700717.ControlActEvent<Registered>(Id("E1"), Code("PRPA_TE101999CA"), Registration());
             Assert.True(act.Validate());
             Assert.False(new F700717.ControlActEvent<Registered>(Id("E1"), Code("PRPA_TE101999CA")).Validate());
-            AssertEqualsAndClone(act, new F700717.ControlActEvent<Registered>(Id("E1"), Code("PRPA_TE101999CA"), new F700717.Subject2<Registered>()),
-                new F700717.ControlActEvent<Registered>(Id("E1"), Code("PRPA_TE101998CA"), new F700717.Subject2<Registered>()));
+            AssertEqualsAndClone(act, new F700717.ControlActEvent<Registered>(Id("E1"), Code("PRPA_TE101999CA"), Registration()),
+                new F700717.ControlActEvent<Registered>(Id("E1"), Code("PRPA_TE101998CA"), Registration()));
         }
 
         private static Q120008.ControlActEvent<C260022.DetectedIssueEvent, Drugs> QueryAct(int total)
@@ -230,8 +235,8 @@ namespace BRADATRO.Tests
             Assert.False(new C090302.AssignedDevice(new II("not an oid", "app"), new C090302.Device()).Validate());
             Assert.False(new C130001.ControlActEvent(Id("1"), new CV<string>(), Period(), new C130001.Author3()).Validate());
             Assert.False(new M700212.ControlActEvent<C260022.DetectedIssueEvent>(new II("1.02", "E1"), Code("PORX_TE060300CA"),
-                new M700210.Author(), new M700212.Subject2<C260022.DetectedIssueEvent>()).Validate());
-            Assert.False(new F700717.ControlActEvent<Registered>(Id("E1"), new CV<string>(), new F700717.Subject2<Registered>()).Validate());
+                new M700210.Author(), new M700212.Subject2<C260022.DetectedIssueEvent>(true, Issue("Duplicate therapy"))).Validate());
+            Assert.False(new F700717.ControlActEvent<Registered>(Id("E1"), new CV<string>(), Registration()).Validate());
             Q120008.QueryAck emptyCount = new Q120008.QueryAck(Id("Q1"), new CS<QueryResponse>(default(QueryResponse)), new INT(), new INT(0), new INT(0));
             Assert.False(new Q120008.ControlActEvent<C260022.DetectedIssueEvent, Drugs>(Id("E1"), Code("POME_TE010050CA"), emptyCount, QueryAct(3).QueryByParameter).Validate());
         }

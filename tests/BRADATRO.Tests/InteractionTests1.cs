@@ -72,9 +72,11 @@ namespace BRADATRO.Tests
             AssertNames<COMT_IN300002CA>("COMT_TE300002CA", COMT_IN300002CA.GetTriggerEvent(), iid, pid);
             m.VersionCode = h.Version;
             m.ProcessingModeCode = h.ProcessingMode;
-            var act = COMT_IN300002CA.CreateControlActEvent(h.ActId, h.ActCode);
+            var request = new R.PORX_MT020030CA.ActRequest(new SET<II>(new[] { h.ActId }));
+            var act = COMT_IN300002CA.CreateControlActEvent(h.ActId, h.ActCode, null, new R.MCAI_MT700226CA.Subject2<R.PORX_MT020030CA.ActRequest>(true, request));
             AssertInterface(m, h, act);
             Assert.Same(act, m.controlActEvent);
+            InteractionTests2.AssertPayloadValidated(m, () => request.Id = null);
         }
 
         [Fact]
@@ -106,9 +108,11 @@ namespace BRADATRO.Tests
             AssertNames<FICR_IN510102CA>("FICR_TE510101CA", FICR_IN510102CA.GetTriggerEvent(), iid, pid);
             m.VersionCode = h.Version;
             m.ProcessingModeCode = h.ProcessingMode;
-            var act = FICR_IN510102CA.CreateControlActEvent(h.ActId, h.ActCode);
+            var intent = new R.FICR_MT510201CA.FinancialTransactionIntent { Id = h.ActId, StatusCode = new CS<ActStatus1>(default(ActStatus1)) };
+            var act = FICR_IN510102CA.CreateControlActEvent(h.ActId, h.ActCode, null, new R.MCAI_MT700227CA.Subject2<R.FICR_MT510201CA.FinancialTransactionIntent>(true, intent));
             AssertInterface(m, h, act);
             Assert.Same(act, m.controlActEvent);
+            InteractionTests2.AssertPayloadValidated(m, () => intent.StatusCode = null);
         }
 
         [Fact]
@@ -232,9 +236,11 @@ namespace BRADATRO.Tests
             AssertNames<PORX_IN010440CA>("PORX_TE010420CA", PORX_IN010440CA.GetTriggerEvent(), iid, pid);
             m.VersionCode = h.Version;
             m.ProcessingModeCode = h.ProcessingMode;
-            var act = PORX_IN010440CA.CreateControlActEvent(h.ActId, h.ActCode);
+            var request = new R.PORX_MT020030CA.ActRequest(new SET<II>(new[] { h.ActId }));
+            var act = PORX_IN010440CA.CreateControlActEvent(h.ActId, h.ActCode, null, null, new R.MCAI_MT700210CA.Subject2<R.PORX_MT020030CA.ActRequest>(true, request));
             AssertInterface(m, h, act);
             Assert.Same(act, m.controlActEvent);
+            InteractionTests2.AssertPayloadValidated(m, () => request.Id = null);
         }
 
         [Fact]
@@ -249,9 +255,11 @@ namespace BRADATRO.Tests
             AssertNames<PORX_IN020090CA>("PORX_TE020100CA", PORX_IN020090CA.GetTriggerEvent(), iid, pid);
             m.VersionCode = h.Version;
             m.ProcessingModeCode = h.ProcessingMode;
-            var act = PORX_IN020090CA.CreateControlActEvent(h.ActId, h.ActCode);
+            var actEvent = new R.COMT_MT001103CA.ActEvent { Id = new SET<II>(new[] { h.ActId }) };
+            var act = PORX_IN020090CA.CreateControlActEvent(h.ActId, h.ActCode, null, new R.MCAI_MT700226CA.Subject2<R.COMT_MT001103CA.ActEvent>(true, actEvent));
             AssertInterface(m, h, act);
             Assert.Same(act, m.controlActEvent);
+            InteractionTests2.AssertPayloadValidated(m, () => actEvent.Id = null);
         }
 
         [Fact]
@@ -266,9 +274,11 @@ namespace BRADATRO.Tests
             AssertNames<PORX_IN020100CA>("PORX_TE020140CA", PORX_IN020100CA.GetTriggerEvent(), iid, pid);
             m.VersionCode = h.Version;
             m.ProcessingModeCode = h.ProcessingMode;
-            var act = PORX_IN020100CA.CreateControlActEvent(h.ActId, h.ActCode);
+            var actEvent = new R.COMT_MT001103CA.ActEvent { Id = new SET<II>(new[] { h.ActId }) };
+            var act = PORX_IN020100CA.CreateControlActEvent(h.ActId, h.ActCode, null, new R.MCAI_MT700226CA.Subject2<R.COMT_MT001103CA.ActEvent>(true, actEvent));
             AssertInterface(m, h, act);
             Assert.Same(act, m.controlActEvent);
+            InteractionTests2.AssertPayloadValidated(m, () => actEvent.Id = null);
         }
 
         [Fact]
@@ -283,9 +293,11 @@ namespace BRADATRO.Tests
             AssertNames<PORX_IN020130CA>("PORX_TE020190CA", PORX_IN020130CA.GetTriggerEvent(), iid, pid);
             m.VersionCode = h.Version;
             m.ProcessingModeCode = h.ProcessingMode;
-            var act = PORX_IN020130CA.CreateControlActEvent(h.ActId, h.ActCode);
+            var supply = new R.PORX_MT020030CA.SupplyEvent { Id = h.ActId };
+            var act = PORX_IN020130CA.CreateControlActEvent(h.ActId, h.ActCode, null, new R.MCAI_MT700226CA.Subject2<R.PORX_MT020030CA.SupplyEvent>(true, supply));
             AssertInterface(m, h, act);
             Assert.Same(act, m.controlActEvent);
+            InteractionTests2.AssertPayloadValidated(m, () => supply.Id = null);
         }
 
         [Fact]
@@ -298,6 +310,13 @@ namespace BRADATRO.Tests
             // MCCI_MT002100CA: an empty optional security text.
             Assert.False(new POME_IN010050CA(h.Id, h.Time, new ST(""), h.Mode, POME_IN010050CA.GetInteractionId(), POME_IN010050CA.GetProfileId(),
                 h.Processing, h.Ack, null, null, null, null, null).Validate());
+            // MCCI_MT002200CA: a receiver whose device lacks its id.
+            R.MCCI_MT002200CA.Device2 device = new R.MCCI_MT002200CA.Device2(h.Id);
+            COMT_IN300002CA addressed = new COMT_IN300002CA(h.Id, h.Time, h.Mode, COMT_IN300002CA.GetInteractionId(), COMT_IN300002CA.GetProfileId(),
+                h.Processing, h.Ack, new R.MCCI_MT002200CA.Receiver { Device = device }, null, null);
+            Assert.True(addressed.Validate());
+            device.Id = null;
+            Assert.False(addressed.Validate());
             // MCCI_MT002200CA: an empty profile list.
             Assert.False(new MCCI_IN102003CA(h.Id, h.Time, h.Mode, MCCI_IN102003CA.GetInteractionId(), new LIST<II>(), h.Processing, h.Ack).Validate());
             // MCCI_MT102001CA: an interaction id without a well-formed root.

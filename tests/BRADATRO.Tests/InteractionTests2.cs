@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using BRADATRO.Everest.DataTypes;
 using BRADATRO.Everest.Interfaces;
 using BRADATRO.Everest.RMIM.CA.R020402.Interactions;
 using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
 using Xunit;
+using R = BRADATRO.Everest.RMIM.CA.R020402;
 
 namespace BRADATRO.Tests
 {
@@ -20,7 +22,7 @@ namespace BRADATRO.Tests
         /// Builds the interaction from its header with the quick constructor (valid), again with the header part at
         /// <paramref name="missing"/> left out (invalid), checks its static names and its IInteraction view.
         /// </summary>
-        private static void Check<T>(Ctor<T> ctor, int missing, CV<string> triggerEvent, II interactionId, LIST<II> profileId,
+        private static T Check<T>(Ctor<T> ctor, int missing, CV<string> triggerEvent, II interactionId, LIST<II> profileId,
             string trigger, string name, object controlAct, Func<T, object> typedControlAct)
             where T : InfrastructureRoot, IInteraction
         {
@@ -47,6 +49,29 @@ namespace BRADATRO.Tests
             interaction.ControlAct = controlAct;
             Assert.Same(controlAct, interaction.ControlAct);
             Assert.Same(controlAct, typedControlAct(message));
+            return message;
+        }
+
+        /// <summary>
+        /// The message carrying its control act and payload validates; with one mandatory part of the payload cleared
+        /// it does not.
+        /// </summary>
+        internal static void AssertPayloadValidated(InfrastructureRoot message, Action clearMandatoryPart)
+        {
+            Assert.True(message.Validate());
+            clearMandatoryPart();
+            Assert.False(message.Validate());
+        }
+
+        private static SET<II> Ids() { return new SET<II>(new[] { ActId }); }
+
+        /// <summary>
+        /// A registration event of the registry control act, carrying the registered role.
+        /// </summary>
+        internal static R.MFMI_MT700717CA.Subject2<T> Registration<T>(T registeredRole)
+        {
+            return new R.MFMI_MT700717CA.Subject2<T>(true, new R.MFMI_MT700717CA.RegistrationEvent<T>(new R.MFMI_MT700711CA.Subject4<T>(registeredRole),
+                new R.REPC_MT230003CA.Custodian(new R.COCT_MT090310CA.AssignedDevice())));
         }
 
         [Fact]
@@ -60,49 +85,71 @@ namespace BRADATRO.Tests
         [Fact]
         public void PORX_IN060300CA_BuildsValidatesAndNamesItself()
         {
-            Check((a, b, c, d, e, f, g) => new PORX_IN060300CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 1,
+            var request = PORX_IN060300CA.CreateCombinedMedicationRequest(Ids(), new CD<string>("DRUG", "2.16.840.1.113883.5.4"), default(ActStatus1));
+            var act = PORX_IN060300CA.CreateControlActEvent(ActId, PORX_IN060300CA.GetTriggerEvent());
+            act.Subject = new List<R.QUQI_MT120006CA.Subject2<R.PORX_MT030040CA.CombinedMedicationRequest>> { new R.QUQI_MT120006CA.Subject2<R.PORX_MT030040CA.CombinedMedicationRequest>(true, request) };
+            var message = Check((a, b, c, d, e, f, g) => new PORX_IN060300CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 1,
                 PORX_IN060300CA.GetTriggerEvent(), PORX_IN060300CA.GetInteractionId(), PORX_IN060300CA.GetProfileId(), "PORX_TE060480CA", "PORX_IN060300CA",
-                PORX_IN060300CA.CreateControlActEvent(ActId, PORX_IN060300CA.GetTriggerEvent()), m => m.controlActEvent);
+                act, m => m.controlActEvent);
+            AssertPayloadValidated(message, () => request.StatusCode = null);
         }
 
         [Fact]
         public void PRLO_IN202011CA_BuildsValidatesAndNamesItself()
         {
-            Check((a, b, c, d, e, f, g) => new PRLO_IN202011CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 2,
+            var location = new R.PRPA_MT202317CA.ServiceDeliveryLocation { Id = ActId, Code = new CV<string>("WARD") };
+            var act = PRLO_IN202011CA.CreateControlActEvent(ActId, PRLO_IN202011CA.GetTriggerEvent(), null, null, null,
+                new R.MFMI_MT700746CA.Subject2<R.PRPA_MT202317CA.ServiceDeliveryLocation>(true, location), null, null, null);
+            var message = Check((a, b, c, d, e, f, g) => new PRLO_IN202011CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 2,
                 PRLO_IN202011CA.GetTriggerEvent(), PRLO_IN202011CA.GetInteractionId(), PRLO_IN202011CA.GetProfileId(), "PRLO_TE202011CA", "PRLO_IN202011CA",
-                PRLO_IN202011CA.CreateControlActEvent(ActId, PRLO_IN202011CA.GetTriggerEvent()), m => m.controlActEvent);
+                act, m => m.controlActEvent);
+            AssertPayloadValidated(message, () => location.Code = null);
         }
 
         [Fact]
         public void PRPA_IN101106CA_BuildsValidatesAndNamesItself()
         {
-            Check((a, b, c, d, e, f, g) => new PRPA_IN101106CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 3,
+            var entity = new R.PRPA_MT101106CA.IdentifiedEntity { IdentifiedPerson = new R.PRPA_MT101106CA.Person() };
+            var act = PRPA_IN101106CA.CreateControlActEvent(ActId, PRPA_IN101106CA.GetTriggerEvent(), null, null, null,
+                new R.MFMI_MT700746CA.Subject2<R.PRPA_MT101106CA.IdentifiedEntity>(true, entity), null, null, null);
+            var message = Check((a, b, c, d, e, f, g) => new PRPA_IN101106CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 3,
                 PRPA_IN101106CA.GetTriggerEvent(), PRPA_IN101106CA.GetInteractionId(), PRPA_IN101106CA.GetProfileId(), "PRPA_TE101106CA", "PRPA_IN101106CA",
-                PRPA_IN101106CA.CreateControlActEvent(ActId, PRPA_IN101106CA.GetTriggerEvent()), m => m.controlActEvent);
+                act, m => m.controlActEvent);
+            AssertPayloadValidated(message, () => entity.IdentifiedPerson = null);
         }
 
         [Fact]
         public void PRPA_IN101999CA_BuildsValidatesAndNamesItself()
         {
-            Check((a, b, c, d, e, f, g) => new PRPA_IN101999CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 4,
+            var entity = new R.PRPA_MT101003CA.IdentifiedEntity(ActId, PrloPrpaPrpmRcmrTests.Person1003("Ann"));
+            var act = PRPA_IN101999CA.CreateControlActEvent(ActId, PRPA_IN101999CA.GetTriggerEvent(), Registration(entity));
+            var message = Check((a, b, c, d, e, f, g) => new PRPA_IN101999CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 4,
                 PRPA_IN101999CA.GetTriggerEvent(), PRPA_IN101999CA.GetInteractionId(), PRPA_IN101999CA.GetProfileId(), "PRPA_TE101999CA", "PRPA_IN101999CA",
-                PRPA_IN101999CA.CreateControlActEvent(ActId, PRPA_IN101999CA.GetTriggerEvent()), m => m.controlActEvent);
+                act, m => m.controlActEvent);
+            AssertPayloadValidated(message, () => entity.Id = null);
         }
 
         [Fact]
         public void PRPA_IN202011CA_BuildsValidatesAndNamesItself()
         {
-            Check((a, b, c, d, e, f, g) => new PRPA_IN202011CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 5,
+            var location = new R.PRPA_MT202317CA.ServiceDeliveryLocation { Id = ActId, Code = new CV<string>("WARD") };
+            var act = PRPA_IN202011CA.CreateControlActEvent(ActId, PRPA_IN202011CA.GetTriggerEvent(), null, null, null,
+                new R.MFMI_MT700746CA.Subject2<R.PRPA_MT202317CA.ServiceDeliveryLocation>(true, location), null, null, null);
+            var message = Check((a, b, c, d, e, f, g) => new PRPA_IN202011CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 5,
                 PRPA_IN202011CA.GetTriggerEvent(), PRPA_IN202011CA.GetInteractionId(), PRPA_IN202011CA.GetProfileId(), "PRPA_TE202011CA", "PRPA_IN202011CA",
-                PRPA_IN202011CA.CreateControlActEvent(ActId, PRPA_IN202011CA.GetTriggerEvent()), m => m.controlActEvent);
+                act, m => m.controlActEvent);
+            AssertPayloadValidated(message, () => location.Id = null);
         }
 
         [Fact]
         public void PRPM_IN301030CA_BuildsValidatesAndNamesItself()
         {
-            Check((a, b, c, d, e, f, g) => new PRPM_IN301030CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 6,
+            var qualified = new R.PRPM_MT301010CA.QualifiedEntity { Id = ActId, Code = new CV<string>("MD"), EffectiveTime = new IVL<TS>(new TS(new DateTime(2020, 1, 1)), null) };
+            var act = PRPM_IN301030CA.CreateControlActEvent(ActId, PRPM_IN301030CA.GetTriggerEvent(), Registration<R.PRPM_MT301010CA.RoleChoice>(qualified));
+            var message = Check((a, b, c, d, e, f, g) => new PRPM_IN301030CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 6,
                 PRPM_IN301030CA.GetTriggerEvent(), PRPM_IN301030CA.GetInteractionId(), PRPM_IN301030CA.GetProfileId(), "PRPM_TE301030CA", "PRPM_IN301030CA",
-                PRPM_IN301030CA.CreateControlActEvent(ActId, PRPM_IN301030CA.GetTriggerEvent()), m => m.controlActEvent);
+                act, m => m.controlActEvent);
+            AssertPayloadValidated(message, () => qualified.EffectiveTime = null);
         }
 
         [Fact]
@@ -124,25 +171,35 @@ namespace BRADATRO.Tests
         [Fact]
         public void REPC_IN000008CA_BuildsValidatesAndNamesItself()
         {
-            Check((a, b, c, d, e, f, g) => new REPC_IN000008CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 2,
+            var reaction = new R.REPC_MT000012CA.ReactionObservationEvent { Id = ActId, Code = new CD<ActDiagnosisCode>(default(ActDiagnosisCode)) };
+            var act = REPC_IN000008CA.CreateControlActEvent(ActId, REPC_IN000008CA.GetTriggerEvent(), null, null,
+                new R.MCAI_MT700210CA.Subject2<R.REPC_MT000012CA.ReactionObservationEvent>(true, reaction));
+            var message = Check((a, b, c, d, e, f, g) => new REPC_IN000008CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 2,
                 REPC_IN000008CA.GetTriggerEvent(), REPC_IN000008CA.GetInteractionId(), REPC_IN000008CA.GetProfileId(), "REPC_TE000020CA", "REPC_IN000008CA",
-                REPC_IN000008CA.CreateControlActEvent(ActId, REPC_IN000008CA.GetTriggerEvent()), m => m.controlActEvent);
+                act, m => m.controlActEvent);
+            AssertPayloadValidated(message, () => reaction.Code = null);
         }
 
         [Fact]
         public void REPC_IN000021CA_BuildsValidatesAndNamesItself()
         {
-            Check((a, b, c, d, e, f, g) => new REPC_IN000021CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 3,
+            var actEvent = new R.COMT_MT001103CA.ActEvent { Id = Ids() };
+            var act = REPC_IN000021CA.CreateControlActEvent(ActId, REPC_IN000021CA.GetTriggerEvent(), null, new R.MCAI_MT700226CA.Subject2<R.COMT_MT001103CA.ActEvent>(true, actEvent));
+            var message = Check((a, b, c, d, e, f, g) => new REPC_IN000021CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 3,
                 REPC_IN000021CA.GetTriggerEvent(), REPC_IN000021CA.GetInteractionId(), REPC_IN000021CA.GetProfileId(), "REPC_TE000024CA", "REPC_IN000021CA",
-                REPC_IN000021CA.CreateControlActEvent(ActId, REPC_IN000021CA.GetTriggerEvent()), m => m.controlActEvent);
+                act, m => m.controlActEvent);
+            AssertPayloadValidated(message, () => actEvent.Id = null);
         }
 
         [Fact]
         public void REPC_IN000022CA_BuildsValidatesAndNamesItself()
         {
-            Check((a, b, c, d, e, f, g) => new REPC_IN000022CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 4,
+            var actEvent = new R.COMT_MT001103CA.ActEvent { Id = Ids() };
+            var act = REPC_IN000022CA.CreateControlActEvent(ActId, REPC_IN000022CA.GetTriggerEvent(), null, new R.MCAI_MT700226CA.Subject2<R.COMT_MT001103CA.ActEvent>(true, actEvent));
+            var message = Check((a, b, c, d, e, f, g) => new REPC_IN000022CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 4,
                 REPC_IN000022CA.GetTriggerEvent(), REPC_IN000022CA.GetInteractionId(), REPC_IN000022CA.GetProfileId(), "REPC_TE000025CA", "REPC_IN000022CA",
-                REPC_IN000022CA.CreateControlActEvent(ActId, REPC_IN000022CA.GetTriggerEvent()), m => m.controlActEvent);
+                act, m => m.controlActEvent);
+            AssertPayloadValidated(message, () => actEvent.Id = null);
         }
 
         [Fact]
@@ -156,9 +213,12 @@ namespace BRADATRO.Tests
         [Fact]
         public void REPC_IN000097CA_BuildsValidatesAndNamesItself()
         {
-            Check((a, b, c, d, e, f, g) => new REPC_IN000097CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 6,
+            var request = new R.PORX_MT020030CA.ActRequest(Ids());
+            var act = REPC_IN000097CA.CreateControlActEvent(ActId, REPC_IN000097CA.GetTriggerEvent(), null, new R.MCAI_MT700226CA.Subject2<R.PORX_MT020030CA.ActRequest>(true, request));
+            var message = Check((a, b, c, d, e, f, g) => new REPC_IN000097CA(a, b, c, d, e, f, g) { VersionCode = Version, ProcessingModeCode = Mode }, 6,
                 REPC_IN000097CA.GetTriggerEvent(), REPC_IN000097CA.GetInteractionId(), REPC_IN000097CA.GetProfileId(), "REPC_TE000074CA", "REPC_IN000097CA",
-                REPC_IN000097CA.CreateControlActEvent(ActId, REPC_IN000097CA.GetTriggerEvent()), m => m.controlActEvent);
+                act, m => m.controlActEvent);
+            AssertPayloadValidated(message, () => request.Id = null);
         }
 
         [Fact]

@@ -69,7 +69,7 @@ namespace BRADATRO.Tests
 
         // --- PRPA_MT101003CA.IdentifiedEntity
 
-        private static P1003.Person Person1003(params string[] names)
+        internal static P1003.Person Person1003(params string[] names)
         {
             LIST<PN> list = new LIST<PN>();
             foreach (string n in names) list.Add(new PN(n));
