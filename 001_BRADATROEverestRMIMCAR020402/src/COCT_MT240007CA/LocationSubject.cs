@@ -277,7 +277,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT240007CA
              hash = 17 * hash + (this.Addr == null ? 0 : this.Addr.GetHashCode());
              hash = 17 * hash + (this.Telecom == null ? 0 : this.Telecom.GetHashCode());
              hash = 17 * hash + (this.Location == null ? 0 : this.Location.GetHashCode());
-             hash = 17 * hash + (this.SubjectOf == null ? 0 : this.SubjectOf.GetHashCode());
+             hash = 17 * hash + (this.SubjectOf == null ? 0 : this.SubjectOf.Aggregate(0, (h, s) => 17 * h + (s == null ? 0 : s.GetHashCode())));
              return hash;
         }
         #region ICloneable Members
