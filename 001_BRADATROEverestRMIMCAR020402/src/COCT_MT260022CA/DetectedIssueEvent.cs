@@ -287,7 +287,10 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT260022CA
                 hash = (hash * 17) + (this.StatusCode == null ? 0 : this.StatusCode.GetHashCode());
                 hash = (hash * 17) + (this.PriorityCode == null ? 0 : this.PriorityCode.GetHashCode());
                 hash = (hash * 17) + (this.TargetSiteCode == null ? 0 : this.TargetSiteCode.GetHashCode());
-                hash = (hash * 17) + (this.MitigatedBy == null ? 0 : this.MitigatedBy.GetHashCode());
+                hash = (hash * 17) + (this.MitigatedBy == null ? 0 : this.MitigatedBy.Count);
+                if (this.MitigatedBy != null)
+                    foreach (RMIM.CA.R020402.COCT_MT260020CA.Mitigates item in this.MitigatedBy)
+                        hash = (hash * 17) + (item == null ? 0 : item.GetHashCode());
                 hash = (hash * 17) + (this.TriggerFor == null ? 0 : this.TriggerFor.GetHashCode());
                 return hash;
             }
