@@ -185,7 +185,13 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT960002CA {
                 result = ((17 * result) 
                             + ((this.Code == null) ? 0 : this.Code.GetHashCode()));
                 result = ((17 * result) 
-                            + ((this.Component == null) ? 0 : this.Component.GetHashCode()));
+                            + ((this.Component == null) ? 0 : this.Component.Count));
+                if ((this.Component != null)) {
+                    foreach (Component1 c in this.Component) {
+                        result = ((17 * result) 
+                                    + ((c == null) ? 0 : c.GetHashCode()));
+                    }
+                }
                 return result;
             }
         }
