@@ -270,10 +270,11 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT610201CA
             		retVal = 17 * retVal + (this.Code == null ? 0 : this.Code.GetHashCode());
             		retVal = 17 * retVal + (this.EffectiveTime == null ? 0 : this.EffectiveTime.GetHashCode());
             		retVal = 17 * retVal + (this.NetAmt == null ? 0 : this.NetAmt.GetHashCode());
-            		// The list's own GetHashCode is used here, which goes by reference. Two groups
-            		// that are equal under Equals but hold separate lists can therefore hash
-            		// differently.
-            		retVal = 17 * retVal + (this.Summary == null ? 0 : this.Summary.GetHashCode());
+            		// The Summary items are hashed one by one, in order, so two groups that are equal
+            		// under Equals but hold separate lists hash the same.
+            		int summaryHash = 0;
+            		if (this.Summary != null) foreach (AdjudResultsGroupSummary s in this.Summary) summaryHash = 17 * summaryHash + (s == null ? 0 : s.GetHashCode());
+            		retVal = 17 * retVal + summaryHash;
                     return retVal;
             }
         }

@@ -132,8 +132,6 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.FICR_MT610201CA
             unchecked {
             		int retVal = 1;
             		retVal = 17 * retVal + (this.TypeCode == null ? 0 : this.TypeCode.GetHashCode());
-            		// The group's hash uses its Summary list by reference, so two equal refs can
-            		// still produce different hashes.
             		retVal = 17 * retVal + (this.AdjudResultsGroup == null ? 0 : this.AdjudResultsGroup.GetHashCode());
                     return retVal;
             }
