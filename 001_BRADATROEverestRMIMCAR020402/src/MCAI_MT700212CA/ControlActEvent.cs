@@ -467,7 +467,10 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.MCAI_MT700212CA
                 retval = retval * 17 + (this.Subject == null ? 0 : this.Subject.GetHashCode());
                 retval = retval * 17 + (this.SubjectOf1 == null ? 0 : this.SubjectOf1.GetHashCode());
                 // A null list adds 0, the same as the null members above.
-                retval = retval * 17 + (this.SubjectOf2 == null ? 0 : this.SubjectOf2.GetHashCode());
+                retval = retval * 17 + (this.SubjectOf2 == null ? 0 : this.SubjectOf2.Count);
+                if (this.SubjectOf2 != null) 
+                    foreach (BRADATRO.Everest.RMIM.CA.R020402.MCAI_MT700212CA.Subject s in this.SubjectOf2) 
+                        retval = retval * 17 + (s == null ? 0 : s.GetHashCode());
                 return retval;
             }
         }
