@@ -452,8 +452,12 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.MCAI_MT700231CA {
                         + ((this.DataEntryLocation == null) ? 0 : this.DataEntryLocation.GetHashCode()));
             hash = ((hash * 17) 
                         + ((this.PertinentInformation == null) ? 0 : this.PertinentInformation.GetHashCode()));
-            hash = ((hash * 17) 
-                        + ((this.SubjectOf == null) ? 0 : this.SubjectOf.GetHashCode()));
+            if ((this.SubjectOf != null)) {
+                for (int i = 0; (i < this.SubjectOf.Count); i = (i + 1)) {
+                    hash = ((hash * 17) 
+                                + ((this.SubjectOf[i] == null) ? 0 : this.SubjectOf[i].GetHashCode()));
+                }
+            }
             return hash;
         }
         
