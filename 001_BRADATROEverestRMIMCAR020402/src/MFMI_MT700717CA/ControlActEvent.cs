@@ -450,8 +450,8 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.MFMI_MT700717CA
             nNum = nNum * 17 + (this.ReasonCode == null ? 0 : this.ReasonCode.GetHashCode());
             nNum = nNum * 17 + (this.LanguageCode == null ? 0 : this.LanguageCode.GetHashCode());
             nNum = nNum * 17 + (this.Subject == null ? 0 : this.Subject.GetHashCode());
-            // The list itself is hashed, not its elements.
-            nNum = nNum * 17 + (this.SubjectOf == null ? 0 : this.SubjectOf.GetHashCode());
+            // The elements of the list are hashed in list order, not the list object itself.
+            nNum = nNum * 17 + (this.SubjectOf == null ? 0 : this.SubjectOf.Aggregate(0, (h, s) => h * 17 + (s == null ? 0 : s.GetHashCode())));
             return nNum;
         }
         
