@@ -300,8 +300,8 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.MFMI_MT700717CA
                 retVal &= this.Custodian != null ? this.Custodian.Equals(other.Custodian) : other.Custodian == null;
                 // ReplacementOf is compared by count and then pairwise by index, so order matters
                 // and the loop exits at the first mismatch.
-                retVal &= this.ReplacementOf.Count == other.ReplacementOf.Count;
-                for (int i = 0; retVal && i < this.ReplacementOf.Count; i++)
+                retVal &= this.ReplacementOf == null || other.ReplacementOf == null ? this.ReplacementOf == other.ReplacementOf : this.ReplacementOf.Count == other.ReplacementOf.Count;
+                for (int i = 0; retVal && this.ReplacementOf != null && i < this.ReplacementOf.Count; i++)
                 {
                     // A null element matches only a null element at the same index.
                     retVal &= this.ReplacementOf[i] != null ? this.ReplacementOf[i].Equals(other.ReplacementOf[i]) : other.ReplacementOf[i] == null;
@@ -344,8 +344,8 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.MFMI_MT700717CA
             nNum = nNum * 17 + (this.StatusCode == null ? 0 : this.StatusCode.GetHashCode());
             nNum = nNum * 17 + (this.Subject == null ? 0 : this.Subject.GetHashCode());
             nNum = nNum * 17 + (this.Custodian == null ? 0 : this.Custodian.GetHashCode());
-            // The list reference is hashed, not its contents.
-            nNum = nNum * 17 + (this.ReplacementOf == null ? 0 : this.ReplacementOf.GetHashCode());
+            // The list contents are hashed in order, not the list reference.
+            nNum = nNum * 17 + (this.ReplacementOf == null ? 0 : this.ReplacementOf.Aggregate(1, (h, r) => h * 17 + (r == null ? 0 : r.GetHashCode())));
             return nNum;
         }
         
