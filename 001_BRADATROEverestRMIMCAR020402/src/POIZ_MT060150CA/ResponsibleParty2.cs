@@ -71,6 +71,10 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT060150CA
         [System.ComponentModel.Description("Consent Method")]
         public CE<R020402.Vocabulary.ParticipationMode> ModeCode { get; set; }
         
+        [Property(Name="consenter", SortKey=3, PropertyType=Attributes.PropertyAttribute.AttributeAttributeType.Traversable, Conformance= Attributes.PropertyAttribute.AttributeConformanceType.Mandatory, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown)]
+        [RealizationAttribute(Name = "consenter")]
+        [System.ComponentModel.Category("Mandatory")]
+        [System.ComponentModel.Description("consenter")]
         [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
         [System.ComponentModel.Editor(typeof(Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public R020402.RCMR_MT010002CA.Consenter Consenter { get; set; }
