@@ -101,6 +101,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT061150CA
         /// <summary>
         /// 
         /// </summary>
+        [PropertyAttribute(Name="desc", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=PropertyAttribute.AttributeConformanceType.Required, SortKey=4, DefaultUpdateMode=DataTypes.UpdateMode.Unknown)]
         [DescriptionAttribute("Vaccine Description")]
         [TypeConverterAttribute(typeof(ExpandableObjectConverter))]
         [EditorAttribute(typeof(Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
