@@ -559,21 +559,21 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT001999CA
 			// throwing, even if the project is built with overflow checking on.
 			unchecked {
 				// A null member adds 0, so the chain only multiplies by 17 at that step.
-				retVal = 17 * retVal + (this.Specimen == null ? 0 : this.Specimen.GetHashCode());
+				retVal = 17 * retVal + (this.Specimen == null ? 0 : ListHashCode(this.Specimen));
 				retVal = 17 * retVal + (this.RecordTarget == null ? 0 : this.RecordTarget.GetHashCode());
 				retVal = 17 * retVal + (this.Performer == null ? 0 : this.Performer.GetHashCode());
-				retVal = 17 * retVal + (this.CallBackContact == null ? 0 : this.CallBackContact.GetHashCode());
-				retVal = 17 * retVal + (this.InformationRecipient == null ? 0 : this.InformationRecipient.GetHashCode());
-				retVal = 17 * retVal + (this.Verifier == null ? 0 : this.Verifier.GetHashCode());
+				retVal = 17 * retVal + (this.CallBackContact == null ? 0 : ListHashCode(this.CallBackContact));
+				retVal = 17 * retVal + (this.InformationRecipient == null ? 0 : ListHashCode(this.InformationRecipient));
+				retVal = 17 * retVal + (this.Verifier == null ? 0 : ListHashCode(this.Verifier));
 				retVal = 17 * retVal + (this.OccurrenceOf == null ? 0 : this.OccurrenceOf.GetHashCode());
 				retVal = 17 * retVal + (this.PertinentInformation1 == null ? 0 : this.PertinentInformation1.GetHashCode());
-				retVal = 17 * retVal + (this.PertinentInformation2 == null ? 0 : this.PertinentInformation2.GetHashCode());
+				retVal = 17 * retVal + (this.PertinentInformation2 == null ? 0 : ListHashCode(this.PertinentInformation2));
 				retVal = 17 * retVal + (this.Component1 == null ? 0 : this.Component1.GetHashCode());
 				retVal = 17 * retVal + (this.Component2 == null ? 0 : this.Component2.GetHashCode());
 				retVal = 17 * retVal + (this.Component3 == null ? 0 : this.Component3.GetHashCode());
-				retVal = 17 * retVal + (this.Component4 == null ? 0 : this.Component4.GetHashCode());
-				retVal = 17 * retVal + (this.Fulfillment == null ? 0 : this.Fulfillment.GetHashCode());
-				retVal = 17 * retVal + (this.SubjectOf1 == null ? 0 : this.SubjectOf1.GetHashCode());
+				retVal = 17 * retVal + (this.Component4 == null ? 0 : ListHashCode(this.Component4));
+				retVal = 17 * retVal + (this.Fulfillment == null ? 0 : ListHashCode(this.Fulfillment));
+				retVal = 17 * retVal + (this.SubjectOf1 == null ? 0 : ListHashCode(this.SubjectOf1));
 				retVal = 17 * retVal + (this.SubjectOf2 == null ? 0 : this.SubjectOf2.GetHashCode());
 				retVal = 17 * retVal + (this.ComponentOf == null ? 0 : this.ComponentOf.GetHashCode());
 			}
@@ -582,6 +582,19 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT001999CA
 		}
 		
 		#endregion
+		
+		/// <summary>
+		/// Hash the elements of a list in order
+		/// </summary>
+		private static int ListHashCode<T>(System.Collections.Generic.List<T> list)
+		{
+			int h = 1;
+			unchecked {
+				foreach (T item in list)
+					h = 17 * h + (item == null ? 0 : item.GetHashCode());
+			}
+			return h;
+		}
 		
 		#region ICloneable Members
 		/// <summary>
