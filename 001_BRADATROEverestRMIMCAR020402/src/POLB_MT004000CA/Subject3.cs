@@ -94,6 +94,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT004000CA
         /// The ResultStatusProcessStep carries the information that allows for a result to be created.
         /// </summary>
         [Description(@"resultStatusProcessStep")]
+        [Property(Name="resultStatusProcessStep", PropertyType = PropertyAttribute.AttributeAttributeType.Traversable, Conformance = PropertyAttribute.AttributeConformanceType.Populated, SortKey = 3)]
         [Category("Populated")]
         [Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
