@@ -94,6 +94,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT004100CA
         /// <summary>
         /// sensitivity battery
         /// </summary>
+        [BRADATRO.Everest.Attributes.Property( PropertyType=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeAttributeType.Traversable, SortKey=3, Conformance=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeConformanceType.Populated, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown, Name="sensitivityBattery")]
         [BRADATRO.Everest.Attributes.Realization( Name="target")]
         [Description("sensitivityBattery")]
         [TypeConverter(typeof(ExpandableObjectConverter))]
