@@ -44,6 +44,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
         /// Does Not Contain Indicator
         /// R;BL;	0..1
         /// </summary>
+        [Property(Name="negationInd", PropertyType=PropertyAttribute.AttributeAttributeType.Structural, SortKey=1, ImposeFlavorId=null, Conformance=PropertyAttribute.AttributeConformanceType.Required)]
         [Description("Does Not Contain Indicator")]
         [Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         [TypeConverter(typeof(ExpandableObjectConverter))]
