@@ -62,6 +62,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
         /// First Fill Period
         /// R;IVL&lt;TS&gt;;	1..1
         /// </summary>
+        [Property(Name="effectiveTime", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, SortKey=2, ImposeFlavorId=null, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory)]
         [Description("First Fill Period")]
         [Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         [TypeConverter(typeof(ExpandableObjectConverter))]
