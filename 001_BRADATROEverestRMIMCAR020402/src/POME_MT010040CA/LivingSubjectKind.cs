@@ -63,6 +63,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
         /// </summary>
         [Description("Patient Gender")]
         [TypeConverter(typeof(BRADATRO.Everest.Design.DataTypeConverter))]
+        [Property(Name="administrativeGenderCode", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, SortKey=2, ImposeFlavorId=null, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory)]
         [Realization(Name="administrativeGenderCode"), Category("Mandatory")]
         public BRADATRO.Everest.DataTypes.CV<AdministrativeGender> AdministrativeGenderCode { get; set; }
         /// <summary>
