@@ -83,6 +83,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT020070CA
         [System.ComponentModel.Category("Mandatory")]
         [System.ComponentModel.Description("Prescription type")]
         [BRADATRO.Everest.Attributes.RealizationAttribute(Name="code")]
+        [BRADATRO.Everest.Attributes.PropertyAttribute(Name="code", PropertyType=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=3, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown)]
         [System.ComponentModel.TypeConverter(typeof(BRADATRO.Everest.Design.DataTypeConverter))]
         public  BRADATRO.Everest.DataTypes.CV<System.String> Code { get; set; }
 
