@@ -276,7 +276,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT020070CA
             hash = 17 * hash + (this.Subject == null ? 0 : this.Subject.GetHashCode());
             hash = 17 * hash + (this.InFulfillmentOf == null ? 0 : this.InFulfillmentOf.GetHashCode());
             hash = 17 * hash + (this.Component1 == null ? 0 : this.Component1.GetHashCode());
-            hash = 17 * hash + (this.Component2 == null ? 0 : this.Component2.GetHashCode());
+            hash = 17 * hash + (this.Component2 == null ? 0 : this.Component2.Aggregate(1, (h, c) => 17 * h + (c == null ? 0 : c.GetHashCode())));
             hash = 17 * hash + (this.Component3 == null ? 0 : this.Component3.GetHashCode());
             hash = 17 * hash + (this.SubjectOf == null ? 0 : this.SubjectOf.GetHashCode());
             return hash;
