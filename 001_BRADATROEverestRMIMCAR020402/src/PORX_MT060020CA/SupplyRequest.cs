@@ -95,6 +95,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060020CA
 		/// <summary>
 		/// Prescription Status
 		/// </summary>
+		[PropertyAttribute(Name="statusCode", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural , Conformance=PropertyAttribute.AttributeConformanceType.Required , SortKey=3, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown)]
 		[RealizationAttribute(Name="statusCode")]
 		[System.ComponentModel.TypeConverter(typeof(BRADATRO.Everest.Design.DataTypeConverter))]
 		[System.ComponentModel.Category("Required")]
@@ -104,6 +105,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060020CA
 		/// <summary>
 		/// Responsible Party
 		/// </summary>
+		[PropertyAttribute(Name="responsibleParty", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable , Conformance=PropertyAttribute.AttributeConformanceType.Required , SortKey=4)]
 		[RealizationAttribute(Name="participation")]
 		[System.ComponentModel.Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
 		[System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
