@@ -113,6 +113,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060040CA
         /// <description>
         /// A supply order placed in relation to a supply request.
         ///</description>
+        [Property(Name = "supplyEvent", PropertyType = PropertyAttribute.AttributeAttributeType.Traversable, Conformance = PropertyAttribute.AttributeConformanceType.Mandatory, SortKey = 3)]
         [Realization(Name = "target")]
         [global::System.ComponentModel.EditorAttribute(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         [System.ComponentModel.Category("Mandatory")]
