@@ -55,6 +55,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060040CA
         /// conduction are described in the HL7 V3 Guidance document. Control Act wrappers specify a fixed value.
         /// </remarks>
         [global::System.ComponentModel.DefaultValue("ON")]
+        [Property(Name = "contextControlCode", PropertyType = PropertyAttribute.AttributeAttributeType.Structural, Conformance = PropertyAttribute.AttributeConformanceType.Mandatory, SortKey = 1, DefaultUpdateMode = BRADATRO.Everest.DataTypes.UpdateMode.Unknown)]
         [Realization(Name = "contextControlCode")]
         [System.ComponentModel.Category("Mandatory")]
         [System.ComponentModel.Description("contextControlCode")]
