@@ -167,6 +167,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060040CA
             }
         }
         
+        [PropertyAttribute(Name="controlActEvent", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable, Conformance=PropertyAttribute.AttributeConformanceType.Populated, SortKey=3)]
         [RealizationAttribute(Name="source")]
         [System.ComponentModel.Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
