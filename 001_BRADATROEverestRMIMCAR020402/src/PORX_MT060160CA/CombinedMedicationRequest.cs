@@ -770,31 +770,42 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060160CA
 				hashCode = (hashCode * 17) + (this.ResponsibleParty == null ? 0 : this.ResponsibleParty.GetHashCode());
 				hashCode = (hashCode * 17) + (this.Author == null ? 0 : this.Author.GetHashCode());
 				hashCode = (hashCode * 17) + (this.Location == null ? 0 : this.Location.GetHashCode());
-				hashCode = (hashCode * 17) + (this.Definition == null ? 0 : this.Definition.GetHashCode());
+				hashCode = (hashCode * 17) + (this.Definition == null ? 0 : ListHashCode(this.Definition));
 				hashCode = (hashCode * 17) + (this.Predecessor == null ? 0 : this.Predecessor.GetHashCode());
-				hashCode = (hashCode * 17) + (this.Reason == null ? 0 : this.Reason.GetHashCode());
+				hashCode = (hashCode * 17) + (this.Reason == null ? 0 : ListHashCode(this.Reason));
 				hashCode = (hashCode * 17) + (this.Precondition == null ? 0 : this.Precondition.GetHashCode());
-				hashCode = (hashCode * 17) + (this.PertinentInformation == null ? 0 : this.PertinentInformation.GetHashCode());
+				hashCode = (hashCode * 17) + (this.PertinentInformation == null ? 0 : ListHashCode(this.PertinentInformation));
 				hashCode = (hashCode * 17) + (this.DerivedFrom == null ? 0 : this.DerivedFrom.GetHashCode());
-				hashCode = (hashCode * 17) + (this.Coverage == null ? 0 : this.Coverage.GetHashCode());
-				hashCode = (hashCode * 17) + (this.Component1 == null ? 0 : this.Component1.GetHashCode());
+				hashCode = (hashCode * 17) + (this.Coverage == null ? 0 : ListHashCode(this.Coverage));
+				hashCode = (hashCode * 17) + (this.Component1 == null ? 0 : ListHashCode(this.Component1));
 				hashCode = (hashCode * 17) + (this.Component2 == null ? 0 : this.Component2.GetHashCode());
 				hashCode = (hashCode * 17) + (this.Component3 == null ? 0 : this.Component3.GetHashCode());
-				hashCode = (hashCode * 17) + (this.Fulfillment1 == null ? 0 : this.Fulfillment1.GetHashCode());
+				hashCode = (hashCode * 17) + (this.Fulfillment1 == null ? 0 : ListHashCode(this.Fulfillment1));
 				hashCode = (hashCode * 17) + (this.Fulfillment2 == null ? 0 : this.Fulfillment2.GetHashCode());
 				hashCode = (hashCode * 17) + (this.Fulfillment3 == null ? 0 : this.Fulfillment3.GetHashCode());
 				hashCode = (hashCode * 17) + (this.Fulfillment4 == null ? 0 : this.Fulfillment4.GetHashCode());
 				hashCode = (hashCode * 17) + (this.Fulfillment5 == null ? 0 : this.Fulfillment5.GetHashCode());
-				hashCode = (hashCode * 17) + (this.SubjectOf1 == null ? 0 : this.SubjectOf1.GetHashCode());
+				hashCode = (hashCode * 17) + (this.SubjectOf1 == null ? 0 : ListHashCode(this.SubjectOf1));
 				hashCode = (hashCode * 17) + (this.SubjectOf2 == null ? 0 : this.SubjectOf2.GetHashCode());
-				hashCode = (hashCode * 17) + (this.SubjectOf3 == null ? 0 : this.SubjectOf3.GetHashCode());
+				hashCode = (hashCode * 17) + (this.SubjectOf3 == null ? 0 : ListHashCode(this.SubjectOf3));
 				hashCode = (hashCode * 17) + (this.SubjectOf4 == null ? 0 : this.SubjectOf4.GetHashCode());
 				hashCode = (hashCode * 17) + (this.SubjectOf5 == null ? 0 : this.SubjectOf5.GetHashCode());
-				hashCode = (hashCode * 17) + (this.SubjectOf6 == null ? 0 : this.SubjectOf6.GetHashCode());
-				hashCode = (hashCode * 17) + (this.SubjectOf7 == null ? 0 : this.SubjectOf7.GetHashCode());
-				hashCode = (hashCode * 17) + (this.ComponentOf1 == null ? 0 : this.ComponentOf1.GetHashCode());
+				hashCode = (hashCode * 17) + (this.SubjectOf6 == null ? 0 : ListHashCode(this.SubjectOf6));
+				hashCode = (hashCode * 17) + (this.SubjectOf7 == null ? 0 : ListHashCode(this.SubjectOf7));
+				hashCode = (hashCode * 17) + (this.ComponentOf1 == null ? 0 : ListHashCode(this.ComponentOf1));
 				hashCode = (hashCode * 17) + (this.ComponentOf2 == null ? 0 : this.ComponentOf2.GetHashCode());
 				return hashCode;
+			}
+		}
+		
+		private static int ListHashCode<T>(System.Collections.Generic.List<T> list)
+		{
+			unchecked
+			{
+				int hash = 1;
+				foreach (T item in list)
+					hash = (hash * 17) + (item == null ? 0 : item.GetHashCode());
+				return hash;
 			}
 		}
 		
