@@ -443,13 +443,13 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060160CA
                 hashCode = 17 * hashCode + (this.Performer == null ? 0 : this.Performer.GetHashCode());
                 hashCode = 17 * hashCode + (this.Location == null ? 0 : this.Location.GetHashCode());
                 hashCode = 17 * hashCode + (this.Component1 == null ? 0 : this.Component1.GetHashCode());
-                hashCode = 17 * hashCode + (this.Component2 == null ? 0 : this.Component2.GetHashCode());
+                hashCode = 17 * hashCode + ListHashCode(this.Component2);
                 hashCode = 17 * hashCode + (this.Component3 == null ? 0 : this.Component3.GetHashCode());
-                hashCode = 17 * hashCode + (this.SubjectOf1 == null ? 0 : this.SubjectOf1.GetHashCode());
+                hashCode = 17 * hashCode + ListHashCode(this.SubjectOf1);
                 hashCode = 17 * hashCode + (this.SubjectOf2 == null ? 0 : this.SubjectOf2.GetHashCode());
                 hashCode = 17 * hashCode + (this.SubjectOf3 == null ? 0 : this.SubjectOf3.GetHashCode());
-                hashCode = 17 * hashCode + (this.SubjectOf4 == null ? 0 : this.SubjectOf4.GetHashCode());
-                hashCode = 17 * hashCode + (this.SubjectOf5 == null ? 0 : this.SubjectOf5.GetHashCode());
+                hashCode = 17 * hashCode + ListHashCode(this.SubjectOf4);
+                hashCode = 17 * hashCode + ListHashCode(this.SubjectOf5);
             }
             return hashCode;
         }
@@ -457,6 +457,21 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060160CA
         public object Clone()
         {
             return this.MemberwiseClone();
+        }
+        
+        /// <summary>
+        /// Gets a hash code from the items of <paramref name="list"/>
+        /// </summary>
+        private static int ListHashCode<T>(List<T> list)
+        {
+            if (list == null)
+                return 0;
+            int hash = 1;
+            unchecked {
+                foreach (T item in list)
+                    hash = 17 * hash + (item == null ? 0 : item.GetHashCode());
+            }
+            return hash;
         }
     }
 }
