@@ -244,8 +244,8 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060170CA
                 int hash = 1;
                 hash = 17 * hash + (AdministrationEffectivePeriod == null ? 0 : AdministrationEffectivePeriod.GetHashCode());
                 hash = 17 * hash + (AmendedInTimeRange == null ? 0 : AmendedInTimeRange.GetHashCode());
-                hash = 17 * hash + (CareCompositionID == null ? 0 : CareCompositionID.GetHashCode());
-                hash = 17 * hash + (CareCompositionType == null ? 0 : CareCompositionType.GetHashCode());
+                hash = 17 * hash + ListHash(CareCompositionID);
+                hash = 17 * hash + ListHash(CareCompositionType);
                 hash = 17 * hash + (DiagnosisCode == null ? 0 : DiagnosisCode.GetHashCode());
                 hash = 17 * hash + (DrugCode == null ? 0 : DrugCode.GetHashCode());
                 hash = 17 * hash + (IncludeEventHistoryIndicator == null ? 0 : IncludeEventHistoryIndicator.GetHashCode());
@@ -257,6 +257,21 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060170CA
                 hash = 17 * hash + (SymptomCode == null ? 0 : SymptomCode.GetHashCode());
                 return hash;
             }
+        }
+
+        /// <summary>
+        /// Computes a hash code from the elements of a list.
+        /// </summary>
+        private static int ListHash<T>(List<T> list)
+        {
+            int h = 0;
+            if (list == null) return h;
+            unchecked
+            {
+                foreach (T item in list)
+                    h = 17 * h + (item == null ? 0 : item.GetHashCode());
+            }
+            return h;
         }
 
         #region ICloneable Members
