@@ -17,6 +17,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060180CA
 	public class OtherIndicationCode : BRADATRO.Everest.RMIM.CA.R020402.RIM.InfrastructureRoot, IGraphable, IEquatable<BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060180CA.OtherIndicationCode>, ICloneable
 	{
         [System.ComponentModel.Category("Mandatory")]
+        [BRADATRO.Everest.Attributes.PropertyAttribute(Name = "value", Conformance = BRADATRO.Everest.Attributes.PropertyAttribute.AttributeConformanceType.Mandatory, PropertyType = BRADATRO.Everest.Attributes.PropertyAttribute.AttributeAttributeType.NonStructural)]
         [BRADATRO.Everest.Attributes.RealizationAttribute(Name="value")]
         [System.ComponentModel.Description("Other Indication Code")]
         [System.ComponentModel.TypeConverterAttribute(typeof(BRADATRO.Everest.Design.DataTypeConverter))]
