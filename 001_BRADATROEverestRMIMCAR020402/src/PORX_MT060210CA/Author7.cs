@@ -84,6 +84,9 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060210CA
         [Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public BRADATRO.Everest.DataTypes.TS Time { get; set; }
 
+        [PropertyAttribute(Name="assignedEntity", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Recurse, SortKey=2, Type=typeof(COCT_MT090108CA.AssignedEntity))]
+        [PropertyAttribute(Name="assignedDevice", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Recurse, SortKey=2, Type=typeof(COCT_MT090302CA.AssignedDevice))]
+        [Category("Mandatory")]
         [TypeConverter(typeof(ExpandableObjectConverter))]
         [Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         public PORX_MT060340CA.ChangedBy ChangedBy
