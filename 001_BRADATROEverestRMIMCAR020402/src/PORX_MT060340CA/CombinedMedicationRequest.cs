@@ -398,34 +398,42 @@ private Component4 __componentOf2 = null;[BRADATRO.Everest.Attributes.PropertyAt
             retVal = retVal * 17 + (this.ResponsibleParty == null ? 0 : this.ResponsibleParty.GetHashCode());
             retVal = retVal * 17 + (this.Author == null ? 0 : this.Author.GetHashCode());
             retVal = retVal * 17 + (this.Location == null ? 0 : this.Location.GetHashCode());
-            retVal = retVal * 17 + (this.Definition == null ? 0 : this.Definition.GetHashCode());
+            retVal = retVal * 17 + (this.Definition == null ? 0 : ListHashCode(this.Definition));
             retVal = retVal * 17 + (this.Predecessor == null ? 0 : this.Predecessor.GetHashCode());
-            retVal = retVal * 17 + (this.Reason == null ? 0 : this.Reason.GetHashCode());
+            retVal = retVal * 17 + (this.Reason == null ? 0 : ListHashCode(this.Reason));
             retVal = retVal * 17 + (this.Precondition == null ? 0 : this.Precondition.GetHashCode());
-            retVal = retVal * 17 + (this.PertinentInformation == null ? 0 : this.PertinentInformation.GetHashCode());
+            retVal = retVal * 17 + (this.PertinentInformation == null ? 0 : ListHashCode(this.PertinentInformation));
             retVal = retVal * 17 + (this.DerivedFrom == null ? 0 : this.DerivedFrom.GetHashCode());
-            retVal = retVal * 17 + (this.Coverage == null ? 0 : this.Coverage.GetHashCode());
-            retVal = retVal * 17 + (this.Component1 == null ? 0 : this.Component1.GetHashCode());
+            retVal = retVal * 17 + (this.Coverage == null ? 0 : ListHashCode(this.Coverage));
+            retVal = retVal * 17 + (this.Component1 == null ? 0 : ListHashCode(this.Component1));
             retVal = retVal * 17 + (this.Component2 == null ? 0 : this.Component2.GetHashCode());
             retVal = retVal * 17 + (this.Component3 == null ? 0 : this.Component3.GetHashCode());
-            retVal = retVal * 17 + (this.Fulfillment1 == null ? 0 : this.Fulfillment1.GetHashCode());
+            retVal = retVal * 17 + (this.Fulfillment1 == null ? 0 : ListHashCode(this.Fulfillment1));
             retVal = retVal * 17 + (this.Fulfillment2 == null ? 0 : this.Fulfillment2.GetHashCode());
             retVal = retVal * 17 + (this.Fulfillment3 == null ? 0 : this.Fulfillment3.GetHashCode());
             retVal = retVal * 17 + (this.Fulfillment4 == null ? 0 : this.Fulfillment4.GetHashCode());
             retVal = retVal * 17 + (this.Fulfillment5 == null ? 0 : this.Fulfillment5.GetHashCode());
-            retVal = retVal * 17 + (this.SubjectOf1 == null ? 0 : this.SubjectOf1.GetHashCode());
+            retVal = retVal * 17 + (this.SubjectOf1 == null ? 0 : ListHashCode(this.SubjectOf1));
             retVal = retVal * 17 + (this.SubjectOf2 == null ? 0 : this.SubjectOf2.GetHashCode());
-            retVal = retVal * 17 + (this.SubjectOf3 == null ? 0 : this.SubjectOf3.GetHashCode());
-            retVal = retVal * 17 + (this.SubjectOf4 == null ? 0 : this.SubjectOf4.GetHashCode());
+            retVal = retVal * 17 + (this.SubjectOf3 == null ? 0 : ListHashCode(this.SubjectOf3));
+            retVal = retVal * 17 + (this.SubjectOf4 == null ? 0 : ListHashCode(this.SubjectOf4));
             retVal = retVal * 17 + (this.SubjectOf5 == null ? 0 : this.SubjectOf5.GetHashCode());
-            retVal = retVal * 17 + (this.SubjectOf6 == null ? 0 : this.SubjectOf6.GetHashCode());
+            retVal = retVal * 17 + (this.SubjectOf6 == null ? 0 : ListHashCode(this.SubjectOf6));
             retVal = retVal * 17 + (this.SubjectOf7 == null ? 0 : this.SubjectOf7.GetHashCode());
-            retVal = retVal * 17 + (this.ComponentOf1 == null ? 0 : this.ComponentOf1.GetHashCode());
+            retVal = retVal * 17 + (this.ComponentOf1 == null ? 0 : ListHashCode(this.ComponentOf1));
             retVal = retVal * 17 + (this.ComponentOf2 == null ? 0 : this.ComponentOf2.GetHashCode());
             return retVal;
         }
         
         
+        private static int ListHashCode(System.Collections.IEnumerable list)
+        {
+            int hash = 1;
+            foreach (object item in list)
+                hash = hash * 17 + (item == null ? 0 : item.GetHashCode());
+            return hash;
+        }
+
         /// <summary>
         /// Returns a clone of this instance
         /// </summary>
