@@ -94,6 +94,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060340CA
         }
         
         [BRADATRO.Everest.Attributes.RealizationAttribute(Name="target")]
+        [BRADATRO.Everest.Attributes.PropertyAttribute(Name="supplyEvent", PropertyType=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeAttributeType.Traversable, Conformance=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=3)]
         [System.ComponentModel.CategoryAttribute("Mandatory")]
         [System.ComponentModel.DescriptionAttribute("supplyEvent")]
         [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
