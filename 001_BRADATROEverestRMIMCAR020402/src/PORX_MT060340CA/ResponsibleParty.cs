@@ -80,6 +80,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060340CA
         /// agent
         /// </summary>
         /// <remarks/>
+        [Property(Name="agent", PropertyType= BRADATRO.Everest.Attributes.PropertyAttribute.AttributeAttributeType.Traversable, Conformance=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeConformanceType.Populated, SortKey=2)]
         [TypeConverter(typeof(ExpandableObjectConverter))]
         [Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         [Category("Populated")]
