@@ -204,7 +204,9 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PRLO_MT000002CA
             retVal = (17 * retVal) + (this.DeterminerCode == null ? 0 : this.DeterminerCode.GetHashCode());
             retVal = (17 * retVal) + (this.Code == null ? 0 : this.Code.GetHashCode());
             retVal = (17 * retVal) + (this.MobileInd == null ? 0 : this.MobileInd.GetHashCode());
-            retVal = (17 * retVal) + (this.AsIdentifiedLocation == null ? 0 : this.AsIdentifiedLocation.GetHashCode());
+            retVal = (17 * retVal) + (this.AsIdentifiedLocation == null ? 0 : this.AsIdentifiedLocation.Count);
+            if (this.AsIdentifiedLocation != null)
+                foreach (IdentifiedLocation item in this.AsIdentifiedLocation) retVal = (17 * retVal) + (item == null ? 0 : item.GetHashCode());
             return retVal;
         }
         
