@@ -129,6 +129,7 @@ public BRADATRO.Everest.DataTypes.II Id
     /// <summary>
     /// Client
     /// </summary>
+    [Property(Name="identifiedPerson", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=2)]
     [System.ComponentModel.Description("identifiedPerson")]
     [System.ComponentModel.Category("Mandatory")]
     [Realization(Name="player")]
