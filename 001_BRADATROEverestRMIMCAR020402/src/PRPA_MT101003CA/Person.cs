@@ -65,7 +65,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PRPA_MT101003CA
 		/// <summary>
 		/// Person -> name
 		/// </summary>
-		[Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor)), TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter)), BRADATRO.Everest.Attributes.Realization(Name="name"), System.ComponentModel.Category("Populated"), System.ComponentModel.Description("Client Name")]
+		[Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor)), TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter)), BRADATRO.Everest.Attributes.Realization(Name="name"), BRADATRO.Everest.Attributes.Property(Name="name", PropertyType=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeConformanceType.Populated, SortKey=2, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown), System.ComponentModel.Category("Populated"), System.ComponentModel.Description("Client Name")]
 		public BRADATRO.Everest.DataTypes.LIST<BRADATRO.Everest.DataTypes.PN> Name 
 		{
 			get;
