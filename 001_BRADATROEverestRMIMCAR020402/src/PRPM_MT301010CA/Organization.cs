@@ -76,6 +76,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PRPM_MT301010CA
 		/// </summary>
 		[Description("Issuing Representing Qualification Granting Organization Name")]
 		[Category("Required")]
+		[Property(Name="name",PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=PropertyAttribute.AttributeConformanceType.Required,SortKey=3,DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown)]
 		[Realization(Name = "name")]
 		[TypeConverter(typeof(ExpandableObjectConverter))]
 		[Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
