@@ -106,6 +106,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PRPM_MT303010CA
         [System.ComponentModel.Description("Service Delivery Location Telecom")]
         [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
         [System.ComponentModel.Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
+        [BRADATRO.Everest.Attributes.Property(Name="telecom", PropertyType=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeConformanceType.Required, SortKey=4, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown)]
         [BRADATRO.Everest.Attributes.Realization(Name="telecom")]
 		public BRADATRO.Everest.DataTypes.TEL Telecom { get; set; }
 
