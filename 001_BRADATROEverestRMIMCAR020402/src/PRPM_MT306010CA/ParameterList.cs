@@ -547,11 +547,11 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PRPM_MT306010CA
             {
                 int retVal = 1;
                 retVal = ((retVal * 17) 
-                            + ((this.Address == null) ? 0 : this.Address.GetHashCode()));
+                            + ((this.Address == null) ? 0 : this.Address.Count));
                 retVal = ((retVal * 17) 
                             + ((this.AdministrativeGender == null) ? 0 : this.AdministrativeGender.GetHashCode()));
                 retVal = ((retVal * 17) 
-                            + ((this.AssignedRoleType == null) ? 0 : this.AssignedRoleType.GetHashCode()));
+                            + ((this.AssignedRoleType == null) ? 0 : this.AssignedRoleType.Count));
                 retVal = ((retVal * 17) 
                             + ((this.Confidence == null) ? 0 : this.Confidence.GetHashCode()));
                 retVal = ((retVal * 17) 
@@ -559,33 +559,33 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PRPM_MT306010CA
                 retVal = ((retVal * 17) 
                             + ((this.IncludeHistoryIndicator == null) ? 0 : this.IncludeHistoryIndicator.GetHashCode()));
                 retVal = ((retVal * 17) 
-                            + ((this.Jurisdiction == null) ? 0 : this.Jurisdiction.GetHashCode()));
+                            + ((this.Jurisdiction == null) ? 0 : this.Jurisdiction.Count));
                 retVal = ((retVal * 17) 
                             + ((this.Name == null) ? 0 : this.Name.GetHashCode()));
                 retVal = ((retVal * 17) 
-                            + ((this.ProviderID == null) ? 0 : this.ProviderID.GetHashCode()));
+                            + ((this.ProviderID == null) ? 0 : this.ProviderID.Count));
                 retVal = ((retVal * 17) 
-                            + ((this.Qualification == null) ? 0 : this.Qualification.GetHashCode()));
+                            + ((this.Qualification == null) ? 0 : this.Qualification.Count));
                 retVal = ((retVal * 17) 
-                            + ((this.ResponseObject == null) ? 0 : this.ResponseObject.GetHashCode()));
+                            + ((this.ResponseObject == null) ? 0 : this.ResponseObject.Count));
                 retVal = ((retVal * 17) 
-                            + ((this.RoleClass == null) ? 0 : this.RoleClass.GetHashCode()));
+                            + ((this.RoleClass == null) ? 0 : this.RoleClass.Count));
                 retVal = ((retVal * 17) 
                             + ((this.RoleEffectiveDate == null) ? 0 : this.RoleEffectiveDate.GetHashCode()));
                 retVal = ((retVal * 17) 
-                            + ((this.RoleType == null) ? 0 : this.RoleType.GetHashCode()));
+                            + ((this.RoleType == null) ? 0 : this.RoleType.Count));
                 retVal = ((retVal * 17) 
                             + ((this.RoutedDocType == null) ? 0 : this.RoutedDocType.GetHashCode()));
                 retVal = ((retVal * 17) 
-                            + ((this.ServiceDeliveryLocationAddress == null) ? 0 : this.ServiceDeliveryLocationAddress.GetHashCode()));
+                            + ((this.ServiceDeliveryLocationAddress == null) ? 0 : this.ServiceDeliveryLocationAddress.Count));
                 retVal = ((retVal * 17) 
-                            + ((this.ServiceDeliveryLocationID == null) ? 0 : this.ServiceDeliveryLocationID.GetHashCode()));
+                            + ((this.ServiceDeliveryLocationID == null) ? 0 : this.ServiceDeliveryLocationID.Count));
                 retVal = ((retVal * 17) 
-                            + ((this.ServiceDeliveryLocationType == null) ? 0 : this.ServiceDeliveryLocationType.GetHashCode()));
+                            + ((this.ServiceDeliveryLocationType == null) ? 0 : this.ServiceDeliveryLocationType.Count));
                 retVal = ((retVal * 17) 
-                            + ((this.Status == null) ? 0 : this.Status.GetHashCode()));
+                            + ((this.Status == null) ? 0 : this.Status.Count));
                 retVal = ((retVal * 17) 
-                            + ((this.Telecom == null) ? 0 : this.Telecom.GetHashCode()));
+                            + ((this.Telecom == null) ? 0 : this.Telecom.Count));
                 return retVal;
             }
         }
