@@ -52,6 +52,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.QUQI_MT120006CA {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.ComponentModel.Category("Mandatory")]
         [System.ComponentModel.Description("typeCode")]
+        [BRADATRO.Everest.Attributes.PropertyAttribute(Name="typeCode", PropertyType=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeAttributeType.Structural, Conformance=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=0, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown)]
         [BRADATRO.Everest.Attributes.RealizationAttribute(Name="typeCode")]
         [System.ComponentModel.Browsable(false)]
         public BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ParticipationType> TypeCode {
