@@ -426,8 +426,8 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.QUQI_MT120008CA
 	            retVal = 17 * retVal + (this.EffectiveTime == null ? 0 : this.EffectiveTime.GetHashCode());
 	            retVal = 17 * retVal + (this.ReasonCode == null ? 0 : this.ReasonCode.GetHashCode());
 	            retVal = 17 * retVal + (this.LanguageCode == null ? 0 : this.LanguageCode.GetHashCode());
-	            retVal = 17 * retVal + (this.Subject == null ? 0 : this.Subject.GetHashCode());
-	            retVal = 17 * retVal + (this.SubjectOf1 == null ? 0 : this.SubjectOf1.GetHashCode());
+	            retVal = 17 * retVal + (this.Subject == null ? 0 : ListHashCode(this.Subject));
+	            retVal = 17 * retVal + (this.SubjectOf1 == null ? 0 : ListHashCode(this.SubjectOf1));
 	            retVal = 17 * retVal + (this.SubjectOf2 == null ? 0 : this.SubjectOf2.GetHashCode());
 	            retVal = 17 * retVal + (this.QueryAck == null ? 0 : this.QueryAck.GetHashCode());
 	            retVal = 17 * retVal + (this.QueryByParameter == null ? 0 : this.QueryByParameter.GetHashCode());
@@ -436,6 +436,20 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.QUQI_MT120008CA
         }
 
         #endregion
+
+        /// <summary>
+        /// Hashes the list contents in order, with a null entry counting as 0.
+        /// </summary>
+        private static int ListHashCode<T>(global::System.Collections.Generic.List<T> list)
+        {
+            unchecked
+            {
+                int h = 1;
+                foreach (T item in list)
+                    h = 17 * h + (item == null ? 0 : item.GetHashCode());
+                return h;
+            }
+        }
 
         #region ICloneable Members
 
