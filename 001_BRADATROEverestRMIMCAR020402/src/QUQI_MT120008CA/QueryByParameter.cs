@@ -233,7 +233,9 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.QUQI_MT120008CA
             retVal = 17 * retVal + (this.InitialQuantity == null ? 0 : this.InitialQuantity.GetHashCode());
             retVal = 17 * retVal + (this.InitialQuantityCode == null ? 0 : this.InitialQuantityCode.GetHashCode());
             retVal = 17 * retVal + (this.parameterList == null ? 0 : this.parameterList.GetHashCode());
-            retVal = 17 * retVal + (this.SortControl == null ? 0 : this.SortControl.GetHashCode());
+            if (this.SortControl != null)
+                foreach (var sc in this.SortControl)
+                    retVal = 17 * retVal + (sc == null ? 0 : sc.GetHashCode());
             return retVal;
         }
         
