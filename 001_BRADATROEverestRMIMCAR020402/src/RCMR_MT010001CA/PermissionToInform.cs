@@ -57,6 +57,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.RCMR_MT010001CA
         /// <summary>
         /// moodCode
         /// </summary>
+        [PropertyAttribute(Name="moodCode", PropertyType=PropertyAttribute.AttributeAttributeType.Structural, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=1, DefaultUpdateMode=UpdateMode.Unknown)]
         [System.ComponentModel.ReadOnlyAttribute(true)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [System.ComponentModel.BrowsableAttribute(false)]
