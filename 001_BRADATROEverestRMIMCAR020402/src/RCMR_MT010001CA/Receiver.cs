@@ -74,6 +74,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.RCMR_MT010001CA
         /// <summary>
         /// recipient
         /// </summary>
+        [PropertyAttribute(Name="assignedEntity", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable, Conformance=PropertyAttribute.AttributeConformanceType.Populated, SortKey=2, Type=typeof(BRADATRO.Everest.RMIM.CA.R020402.COCT_MT090108CA.AssignedEntity))]
         [PropertyAttribute(Name="serviceDeliveryLocation", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable, Conformance=PropertyAttribute.AttributeConformanceType.Populated, SortKey=2, Type=typeof(BRADATRO.Everest.RMIM.CA.R020402.COCT_MT240003CA.ServiceDeliveryLocation))]
         [System.ComponentModel.TypeConverterAttribute(typeof(System.ComponentModel.ExpandableObjectConverter))]
         [System.ComponentModel.Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
