@@ -381,7 +381,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT000001CA
                 retVal *= 17;
                 retVal += this.Informant == null ? 0 : this.Informant.GetHashCode();
                 retVal *= 17;
-                retVal += this.Support == null ? 0 : this.Support.GetHashCode();
+                retVal += this.Support == null ? 0 : this.Support.Aggregate(0, (h, s) => h * 17 + (s == null ? 0 : s.GetHashCode()));
                 retVal *= 17;
                 retVal += this.SubjectOf1 == null ? 0 : this.SubjectOf1.GetHashCode();
                 retVal *= 17;
