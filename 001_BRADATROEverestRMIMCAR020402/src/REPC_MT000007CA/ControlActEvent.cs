@@ -66,6 +66,7 @@ public class ControlActEvent : BRADATRO.Everest.RMIM.CA.R020402.RIM.Infrastructu
 	/// B:Amend Reason
 	/// </summary>
 	[DescriptionAttribute("B:Amend Reason")]
+	[PropertyAttribute(Name="reasonCode", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=PropertyAttribute.AttributeConformanceType.Required, SortKey=2)]
     [CategoryAttribute("Required")]
     [TypeConverter(typeof(BRADATRO.Everest.Design.DataTypeConverter))]
     [RealizationAttribute(Name="reasonCode")]
