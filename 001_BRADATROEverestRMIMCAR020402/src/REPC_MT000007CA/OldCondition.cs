@@ -29,6 +29,7 @@ public class OldCondition : BRADATRO.Everest.RMIM.CA.R020402.RIM.InfrastructureR
 	/// classCode
 	/// </summary>
 	[DescriptionAttribute("classCode")]
+	[PropertyAttribute(Name="classCode", PropertyType=PropertyAttribute.AttributeAttributeType.Structural, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=0, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown, FixedValue="COND")]
     [CategoryAttribute("Mandatory")]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     [TypeConverter(typeof(BRADATRO.Everest.Design.DataTypeConverter))]
