@@ -86,6 +86,7 @@ public class Predecessor : BRADATRO.Everest.RMIM.CA.R020402.RIM.InfrastructureRo
 	/// oldCondition
 	/// </summary>
 	[DescriptionAttribute("oldCondition")]
+	[PropertyAttribute(Name="oldCondition", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable, Conformance=PropertyAttribute.AttributeConformanceType.Populated, SortKey=3, MinOccurs=1, MaxOccurs=1)]
     [CategoryAttribute("Populated")]
     [TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
     [EditorAttribute(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
