@@ -453,25 +453,36 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT000008CA {
         public override int GetHashCode() {
             int hash = 1;
             hash = 17 * hash + (this.AmendedSinceDateTime == null ? 0 : this.AmendedSinceDateTime.GetHashCode());
-            hash = 17 * hash + (this.CareCompositionId == null ? 0 : this.CareCompositionId.GetHashCode());
-            hash = 17 * hash + (this.CareCompositionType == null ? 0 : this.CareCompositionType.GetHashCode());
-            hash = 17 * hash + (this.DiscreteRecordTypes == null ? 0 : this.DiscreteRecordTypes.GetHashCode());
-            hash = 17 * hash + (this.DocumentRecordTypes == null ? 0 : this.DocumentRecordTypes.GetHashCode());
+            hash = 17 * hash + ListHash(this.CareCompositionId);
+            hash = 17 * hash + ListHash(this.CareCompositionType);
+            hash = 17 * hash + ListHash(this.DiscreteRecordTypes);
+            hash = 17 * hash + ListHash(this.DocumentRecordTypes);
             hash = 17 * hash + (this.EHRRepositoryId == null ? 0 : this.EHRRepositoryId.GetHashCode());
             hash = 17 * hash + (this.EffectiveTimeRange == null ? 0 : this.EffectiveTimeRange.GetHashCode());
             hash = 17 * hash + (this.EventLocationId == null ? 0 : this.EventLocationId.GetHashCode());
             hash = 17 * hash + (this.EventLocationType == null ? 0 : this.EventLocationType.GetHashCode());
             hash = 17 * hash + (this.FilterTemplateId == null ? 0 : this.FilterTemplateId.GetHashCode());
-            hash = 17 * hash + (this.HealthCondition == null ? 0 : this.HealthCondition.GetHashCode());
+            hash = 17 * hash + ListHash(this.HealthCondition);
             hash = 17 * hash + (this.Indication == null ? 0 : this.Indication.GetHashCode());
             hash = 17 * hash + (this.MostRecentByTypeIndicator == null ? 0 : this.MostRecentByTypeIndicator.GetHashCode());
-            hash = 17 * hash + (this.ProtocolId == null ? 0 : this.ProtocolId.GetHashCode());
-            hash = 17 * hash + (this.RecordStatus == null ? 0 : this.RecordStatus.GetHashCode());
-            hash = 17 * hash + (this.RecordType == null ? 0 : this.RecordType.GetHashCode());
+            hash = 17 * hash + ListHash(this.ProtocolId);
+            hash = 17 * hash + ListHash(this.RecordStatus);
+            hash = 17 * hash + ListHash(this.RecordType);
             hash = 17 * hash + (this.RequestingProviderId == null ? 0 : this.RequestingProviderId.GetHashCode());
             hash = 17 * hash + (this.ResponsibleProviderId == null ? 0 : this.ResponsibleProviderId.GetHashCode());
             hash = 17 * hash + (this.ResponsibleProviderType == null ? 0 : this.ResponsibleProviderType.GetHashCode());
             return hash;
+        }
+
+        /// <summary>
+        /// Returns a hashcode computed from the contents of a list
+        /// </summary>
+        private static int ListHash<T>(List<T> list) {
+            if (list == null) return 0;
+            int h = 1;
+            foreach (T item in list)
+                h = 17 * h + (item == null ? 0 : item.GetHashCode());
+            return h;
         }
         /// <summary>
         /// Clone this instance
