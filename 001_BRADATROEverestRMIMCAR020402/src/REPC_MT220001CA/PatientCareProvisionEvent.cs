@@ -328,7 +328,14 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT220001CA
                 hash = (hash * 17) + ((this.EffectiveTime == null) ? 0 : this.EffectiveTime.GetHashCode());
                 hash = (hash * 17) + ((this.DischargeDispositionCode == null) ? 0 : this.DischargeDispositionCode.GetHashCode());
                 hash = (hash * 17) + ((this.Location == null) ? 0 : this.Location.GetHashCode());
-                hash = (hash * 17) + ((this.Outcome == null) ? 0 : this.Outcome.GetHashCode());
+                hash = (hash * 17) + ((this.Outcome == null) ? 0 : this.Outcome.Count);
+                if (this.Outcome != null)
+                {
+                    foreach (BRADATRO.Everest.RMIM.CA.R020402.REPC_MT220003CA.Outcome __outcomeItem in this.Outcome)
+                    {
+                        hash = (hash * 17) + ((__outcomeItem == null) ? 0 : __outcomeItem.GetHashCode());
+                    }
+                }
                 hash = (hash * 17) + ((this.InFulfillmentOf == null) ? 0 : this.InFulfillmentOf.GetHashCode());
                 return hash;
             }
