@@ -113,6 +113,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT220002CA
         /// <summary>
         /// Gets or sets the structured body.
         /// </summary>
+        [Property(Name = "structuredBody", PropertyType = PropertyAttribute.AttributeAttributeType.Traversable, Conformance = PropertyAttribute.AttributeConformanceType.Mandatory, SortKey = 3)]
         [Realization(Name = "target")]
         [TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
         [Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
