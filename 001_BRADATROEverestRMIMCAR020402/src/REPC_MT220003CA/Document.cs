@@ -661,11 +661,11 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT220003CA
             retVal = (((retVal * 17)) 
                         + ((this.PrimaryInformationRecipient == null) 
                             ? 0 
-                            : PrimaryInformationRecipient.GetHashCode()));
+                            : PrimaryInformationRecipient.Aggregate(0, (h, e) => ((h * 17) + ((e == null) ? 0 : e.GetHashCode())))));
             retVal = (((retVal * 17)) 
                         + ((this.Predecessor == null) 
                             ? 0 
-                            : Predecessor.GetHashCode()));
+                            : Predecessor.Aggregate(0, (h, e) => ((h * 17) + ((e == null) ? 0 : e.GetHashCode())))));
             retVal = (((retVal * 17)) 
                         + ((this.Component == null) 
                             ? 0 
@@ -685,7 +685,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT220003CA
             retVal = (((retVal * 17)) 
                         + ((this.ComponentOf == null) 
                             ? 0 
-                            : ComponentOf.GetHashCode()));
+                            : ComponentOf.Aggregate(0, (h, e) => ((h * 17) + ((e == null) ? 0 : e.GetHashCode())))));
             return retVal;
         }
         
