@@ -29,6 +29,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT230004CA
         [Description(@"H:Record Types")]
         [Category("Mandatory")]
         [Realization(Name="value")]
+        [Property(Name="value", Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, MinOccurs=1, MaxOccurs=1)]
         [TypeConverter(typeof(BRADATRO.Everest.Design.DataTypeConverter))]
         public BRADATRO.Everest.DataTypes.CD<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ClinicalReportObservationType> Value { get; set; }
 
