@@ -83,6 +83,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT410001CA
         /// Gets or sets the PatientCareProvisionEvent associated with this Component3
         /// </summary>
         [Description("patientCareProvisionEvent")]
+        [BRADATRO.Everest.Attributes.PropertyAttribute(Name="patientCareProvisionEvent", PropertyType=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeAttributeType.Traversable, Conformance=BRADATRO.Everest.Attributes.PropertyAttribute.AttributeConformanceType.Populated, SortKey=3, MinOccurs=1, MaxOccurs=1)]
         [BRADATRO.Everest.Attributes.RealizationAttribute(Name="source")]
         [TypeConverter(typeof(ExpandableObjectConverter))]
         [System.ComponentModel.Editor(typeof(BRADATRO.Everest.Design.NewInstanceTypeEditor),typeof(System.Drawing.Design.UITypeEditor))]
