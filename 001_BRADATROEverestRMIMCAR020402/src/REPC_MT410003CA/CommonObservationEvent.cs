@@ -754,26 +754,37 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT410003CA
             retVal = 17 * retVal + (this.InterpretationCode == null ? 0 : this.InterpretationCode.GetHashCode());
             retVal = 17 * retVal + (this.IndirectTarget == null ? 0 : this.IndirectTarget.GetHashCode());
             retVal = 17 * retVal + (this.ResponsibleParty == null ? 0 : this.ResponsibleParty.GetHashCode());
-            // List<T> does not override GetHashCode, so each list adds a hash of the list object
-            // itself rather than of its entries. Two separate lists with equal entries usually add
-            // different values here.
-            retVal = 17 * retVal + (this.Performer == null ? 0 : this.Performer.GetHashCode());
+            // Each list adds a hash of its entries in order, so two separate lists with equal
+            // entries add the same value here.
+            retVal = 17 * retVal + ListHashCode(this.Performer);
             retVal = 17 * retVal + (this.Author == null ? 0 : this.Author.GetHashCode());
             retVal = 17 * retVal + (this.Informant == null ? 0 : this.Informant.GetHashCode());
             retVal = 17 * retVal + (this.Custodian1 == null ? 0 : this.Custodian1.GetHashCode());
             retVal = 17 * retVal + (this.Custodian2 == null ? 0 : this.Custodian2.GetHashCode());
             retVal = 17 * retVal + (this.Location == null ? 0 : this.Location.GetHashCode());
             retVal = 17 * retVal + (this.InFulfillmentOf == null ? 0 : this.InFulfillmentOf.GetHashCode());
-            retVal = 17 * retVal + (this.Definition == null ? 0 : this.Definition.GetHashCode());
-            retVal = 17 * retVal + (this.Predecessor == null ? 0 : this.Predecessor.GetHashCode());
-            retVal = 17 * retVal + (this.Reason == null ? 0 : this.Reason.GetHashCode());
-            retVal = 17 * retVal + (this.Component == null ? 0 : this.Component.GetHashCode());
+            retVal = 17 * retVal + ListHashCode(this.Definition);
+            retVal = 17 * retVal + ListHashCode(this.Predecessor);
+            retVal = 17 * retVal + ListHashCode(this.Reason);
+            retVal = 17 * retVal + ListHashCode(this.Component);
             retVal = 17 * retVal + (this.Successor == null ? 0 : this.Successor.GetHashCode());
-            retVal = 17 * retVal + (this.SubjectOf1 == null ? 0 : this.SubjectOf1.GetHashCode());
+            retVal = 17 * retVal + ListHashCode(this.SubjectOf1);
             retVal = 17 * retVal + (this.SubjectOf2 == null ? 0 : this.SubjectOf2.GetHashCode());
-            retVal = 17 * retVal + (this.ComponentOf1 == null ? 0 : this.ComponentOf1.GetHashCode());
-            retVal = 17 * retVal + (this.ComponentOf2 == null ? 0 : this.ComponentOf2.GetHashCode());
+            retVal = 17 * retVal + ListHashCode(this.ComponentOf1);
+            retVal = 17 * retVal + ListHashCode(this.ComponentOf2);
             return retVal;
+        }
+
+        /// <summary>
+        /// Returns a hash of the entries of a list in order, or 0 for a null list
+        /// </summary>
+        private static int ListHashCode<T>(System.Collections.Generic.List<T> list)
+        {
+            int hash = 0;
+            if (list == null) return hash;
+            foreach (T item in list)
+                hash = 17 * hash + (item == null ? 0 : item.GetHashCode());
+            return hash;
         }
 
         #region ICloneable Members
