@@ -108,6 +108,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT410003CA
 		/// <summary>
 		/// SubsetCode
 		/// </summary>
+        [PropertyAttribute(Name="subsetCode", PropertyType=PropertyAttribute.AttributeAttributeType.Structural, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=3, DefaultUpdateMode=BRADATRO.Everest.DataTypes.UpdateMode.Unknown)]
         [RealizationAttribute(Name="subsetCode")]
         [Description("subsetCode")]
         [Category("Mandatory")]
