@@ -885,22 +885,22 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT420003CA
                 result = result * 17 + (this.InterpretationCode == null ? 0 : this.InterpretationCode.GetHashCode());
                 result = result * 17 + (this.IndirectTarget == null ? 0 : this.IndirectTarget.GetHashCode());
                 result = result * 17 + (this.ResponsibleParty == null ? 0 : this.ResponsibleParty.GetHashCode());
-                result = result * 17 + (this.Performer == null ? 0 : this.Performer.GetHashCode());
+                result = result * 17 + (this.Performer == null ? 0 : this.Performer.Aggregate(0, (h, x) => h * 17 + (x == null ? 0 : x.GetHashCode())));
                 result = result * 17 + (this.Author == null ? 0 : this.Author.GetHashCode());
                 result = result * 17 + (this.Informant == null ? 0 : this.Informant.GetHashCode());
                 result = result * 17 + (this.Custodian1 == null ? 0 : this.Custodian1.GetHashCode());
                 result = result * 17 + (this.Custodian2 == null ? 0 : this.Custodian2.GetHashCode());
                 result = result * 17 + (this.Location == null ? 0 : this.Location.GetHashCode());
                 result = result * 17 + (this.InFulfillmentOf == null ? 0 : this.InFulfillmentOf.GetHashCode());
-                result = result * 17 + (this.Definition == null ? 0 : this.Definition.GetHashCode());
-                result = result * 17 + (this.Predecessor == null ? 0 : this.Predecessor.GetHashCode());
-                result = result * 17 + (this.Reason == null ? 0 : this.Reason.GetHashCode());
-                result = result * 17 + (this.Component == null ? 0 : this.Component.GetHashCode());
+                result = result * 17 + (this.Definition == null ? 0 : this.Definition.Aggregate(0, (h, x) => h * 17 + (x == null ? 0 : x.GetHashCode())));
+                result = result * 17 + (this.Predecessor == null ? 0 : this.Predecessor.Aggregate(0, (h, x) => h * 17 + (x == null ? 0 : x.GetHashCode())));
+                result = result * 17 + (this.Reason == null ? 0 : this.Reason.Aggregate(0, (h, x) => h * 17 + (x == null ? 0 : x.GetHashCode())));
+                result = result * 17 + (this.Component == null ? 0 : this.Component.Aggregate(0, (h, x) => h * 17 + (x == null ? 0 : x.GetHashCode())));
                 result = result * 17 + (this.Successor == null ? 0 : this.Successor.GetHashCode());
-                result = result * 17 + (this.SubjectOf1 == null ? 0 : this.SubjectOf1.GetHashCode());
+                result = result * 17 + (this.SubjectOf1 == null ? 0 : this.SubjectOf1.Aggregate(0, (h, x) => h * 17 + (x == null ? 0 : x.GetHashCode())));
                 result = result * 17 + (this.SubjectOf2 == null ? 0 : this.SubjectOf2.GetHashCode());
-                result = result * 17 + (this.ComponentOf1 == null ? 0 : this.ComponentOf1.GetHashCode());
-                result = result * 17 + (this.ComponentOf2 == null ? 0 : this.ComponentOf2.GetHashCode());
+                result = result * 17 + (this.ComponentOf1 == null ? 0 : this.ComponentOf1.Aggregate(0, (h, x) => h * 17 + (x == null ? 0 : x.GetHashCode())));
+                result = result * 17 + (this.ComponentOf2 == null ? 0 : this.ComponentOf2.Aggregate(0, (h, x) => h * 17 + (x == null ? 0 : x.GetHashCode())));
                 return result;
             }
         }
