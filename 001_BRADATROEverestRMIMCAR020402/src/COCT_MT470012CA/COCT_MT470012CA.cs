@@ -506,7 +506,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT470012CA
                 hash = (hash * 17) + (this.ClassCode == null ? 0 : this.ClassCode.GetHashCode());
                 hash = (hash * 17) + (this.MoodCode == null ? 0 : this.MoodCode.GetHashCode());
                 hash = (hash * 17) + (this.Receiver == null ? 0 : this.Receiver.GetHashCode());
-                hash = (hash * 17) + (this.Subject == null ? 0 : this.Subject.GetHashCode());
+                hash = (hash * 17) + (this.Subject == null ? 0 : this.Subject.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
                 return hash;
             }
         }

@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using BRADATRO.Everest.RMIM.CA.R020402.RIM;
 using System.ComponentModel;
 using System.Reflection;
+using System.Linq;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
 using BRADATRO.Everest.DataTypes;
 using BRADATRO.Everest.DataTypes.Interfaces;
@@ -251,7 +252,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POIZ_MT061150CA
             hash = hash * 17 + (this.LotNumberText == null ? 0 : this.LotNumberText.GetHashCode());
             hash = hash * 17 + (this.ExpirationTime == null ? 0 : this.ExpirationTime.GetHashCode());
             hash = hash * 17 + (this.AsManufacturedProduct == null ? 0 : this.AsManufacturedProduct.GetHashCode());
-            hash = hash * 17 + (this.Ingredients == null ? 0 : this.Ingredients.GetHashCode());
+            hash = hash * 17 + (this.Ingredients == null ? 0 : this.Ingredients.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
             return hash;
         }
 

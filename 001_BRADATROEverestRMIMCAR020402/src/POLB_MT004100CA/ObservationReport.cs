@@ -526,16 +526,16 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POLB_MT004100CA
             retVal = 17 * retVal + ( this.EffectiveTime == null ? 0 : this.EffectiveTime.GetHashCode());
             retVal = 17 * retVal + ( this.ConfidentialityCode == null ? 0 : this.ConfidentialityCode.GetHashCode());
             retVal = 17 * retVal + ( this.RecordTarget == null ? 0 : this.RecordTarget.GetHashCode());
-            retVal = 17 * retVal + ( this.Receiver == null ? 0 : this.Receiver.GetHashCode());
-            retVal = 17 * retVal + ( this.Performer == null ? 0 : this.Performer.GetHashCode());
+            retVal = 17 * retVal + ( this.Receiver == null ? 0 : this.Receiver.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+            retVal = 17 * retVal + ( this.Performer == null ? 0 : this.Performer.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
             retVal = 17 * retVal + ( this.PrimaryInformationRecipient == null ? 0 : this.PrimaryInformationRecipient.GetHashCode());
-            retVal = 17 * retVal + ( this.InFulfillmentOf == null ? 0 : this.InFulfillmentOf.GetHashCode());
+            retVal = 17 * retVal + ( this.InFulfillmentOf == null ? 0 : this.InFulfillmentOf.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
             retVal = 17 * retVal + ( this.PertinentInformation1 == null ? 0 : this.PertinentInformation1.GetHashCode());
-            retVal = 17 * retVal + ( this.PertinentInformation2 == null ? 0 : this.PertinentInformation2.GetHashCode());
-            retVal = 17 * retVal + ( this.Component1 == null ? 0 : this.Component1.GetHashCode());
-            retVal = 17 * retVal + ( this.Component2 == null ? 0 : this.Component2.GetHashCode());
+            retVal = 17 * retVal + ( this.PertinentInformation2 == null ? 0 : this.PertinentInformation2.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+            retVal = 17 * retVal + ( this.Component1 == null ? 0 : this.Component1.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+            retVal = 17 * retVal + ( this.Component2 == null ? 0 : this.Component2.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
             retVal = 17 * retVal + ( this.SubjectOf1 == null ? 0 : this.SubjectOf1.GetHashCode());
-            retVal = 17 * retVal + ( this.SubjectOf2 == null ? 0 : this.SubjectOf2.GetHashCode());
+            retVal = 17 * retVal + ( this.SubjectOf2 == null ? 0 : this.SubjectOf2.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
             retVal = 17 * retVal + ( this.SubjectOf3 == null ? 0 : this.SubjectOf3.GetHashCode());
             return retVal;
         }

@@ -2,6 +2,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Text;
     using BRADATRO.Everest.Connectors;
 
@@ -259,13 +260,13 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
             hash = (hash * 17) + (this.ClassCode == null ? 0 : this.ClassCode.GetHashCode());
             hash = (hash * 17) + (this.AdministerableMedicine == null ? 0 : this.AdministerableMedicine.GetHashCode());
             hash = (hash * 17) + (this.SubjectOf1 == null ? 0 : this.SubjectOf1.GetHashCode());
-            hash = (hash * 17) + (this.SubjectOf2 == null ? 0 : this.SubjectOf2.GetHashCode());
-            hash = (hash * 17) + (this.SubjectOf3 == null ? 0 : this.SubjectOf3.GetHashCode());
-            hash = (hash * 17) + (this.SubjectOf4 == null ? 0 : this.SubjectOf4.GetHashCode());
+            hash = (hash * 17) + (this.SubjectOf2 == null ? 0 : this.SubjectOf2.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+            hash = (hash * 17) + (this.SubjectOf3 == null ? 0 : this.SubjectOf3.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+            hash = (hash * 17) + (this.SubjectOf4 == null ? 0 : this.SubjectOf4.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
             hash = (hash * 17) + (this.SubjectOf5 == null ? 0 : this.SubjectOf5.GetHashCode());
-            hash = (hash * 17) + (this.ConsumedIn == null ? 0 : this.ConsumedIn.GetHashCode());
+            hash = (hash * 17) + (this.ConsumedIn == null ? 0 : this.ConsumedIn.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
             hash = (hash * 17) + (this.ProductOf1 == null ? 0 : this.ProductOf1.GetHashCode());
-            hash = (hash * 17) + (this.ProductOf2 == null ? 0 : this.ProductOf2.GetHashCode());
+            hash = (hash * 17) + (this.ProductOf2 == null ? 0 : this.ProductOf2.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
             return hash;
         }
         #region ICloneable Members
@@ -481,9 +482,9 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.POME_MT010040CA
             hash = (hash * 17) + (this.MoodCode == null ? 0 : this.MoodCode.GetHashCode());
             hash = (hash * 17) + (this.Subject == null ? 0 : this.Subject.GetHashCode());
             hash = (hash * 17) + (this.Author == null ? 0 : this.Author.GetHashCode());
-            hash = (hash * 17) + (this.Option == null ? 0 : this.Option.GetHashCode());
-            hash = (hash * 17) + (this.Reason == null ? 0 : this.Reason.GetHashCode());
-            hash = (hash * 17) + (this.Precondition == null ? 0 : this.Precondition.GetHashCode());
+            hash = (hash * 17) + (this.Option == null ? 0 : this.Option.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+            hash = (hash * 17) + (this.Reason == null ? 0 : this.Reason.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+            hash = (hash * 17) + (this.Precondition == null ? 0 : this.Precondition.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
             return hash;
         }
         #region ICloneable Members

@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
@@ -231,7 +232,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT010140CA
             hashCode = hashCode * 17 + (this.ClassCode == null ? 0 : this.ClassCode.GetHashCode()); // Fixed value
             hashCode = hashCode * 17 + (this.MoodCode == null ? 0 : this.MoodCode.GetHashCode()); // Fixed value
             hashCode = hashCode * 17 + (this.Location == null ? 0 : this.Location.GetHashCode());
-            hashCode = hashCode * 17 + (this.Fulfillment == null ? 0 : this.Fulfillment.GetHashCode());
+            hashCode = hashCode * 17 + (this.Fulfillment == null ? 0 : this.Fulfillment.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
             hashCode = hashCode * 17 + (this.ComponentOf == null ? 0 : this.ComponentOf.GetHashCode());
             return hashCode;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using BRADATRO.Everest.Attributes;
 using BRADATRO.Everest.Interfaces;
 using BRADATRO.Everest.RMIM.CA.R020402.RIM;
@@ -523,7 +524,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT030040CA
                 hash = (hash * 17) + (this.DirectTarget == null ? 0 : this.DirectTarget.GetHashCode());
                 hash = (hash * 17) + (this.ResponsibleParty == null ? 0 : this.ResponsibleParty.GetHashCode());
                 hash = (hash * 17) + (this.Author == null ? 0 : this.Author.GetHashCode());
-                hash = (hash * 17) + (this.Reason == null ? 0 : this.Reason.GetHashCode());
+                hash = (hash * 17) + (this.Reason == null ? 0 : this.Reason.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
                 hash = (hash * 17) + (this.Precondition == null ? 0 : this.Precondition.GetHashCode());
                 hash = (hash * 17) + (this.DerivedFrom == null ? 0 : this.DerivedFrom.GetHashCode());
                 hash = (hash * 17) + (this.Component1 == null ? 0 : this.Component1.GetHashCode());
@@ -534,8 +535,8 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT030040CA
                 hash = (hash * 17) + (this.Fulfillment4 == null ? 0 : this.Fulfillment4.GetHashCode());
                 hash = (hash * 17) + (this.SubjectOf1 == null ? 0 : this.SubjectOf1.GetHashCode());
                 hash = (hash * 17) + (this.SubjectOf2 == null ? 0 : this.SubjectOf2.GetHashCode());
-                hash = (hash * 17) + (this.SubjectOf3 == null ? 0 : this.SubjectOf3.GetHashCode());
-                hash = (hash * 17) + (this.ComponentOf1 == null ? 0 : this.ComponentOf1.GetHashCode());
+                hash = (hash * 17) + (this.SubjectOf3 == null ? 0 : this.SubjectOf3.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+                hash = (hash * 17) + (this.ComponentOf1 == null ? 0 : this.ComponentOf1.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
                 hash = (hash * 17) + (this.ComponentOf2 == null ? 0 : this.ComponentOf2.GetHashCode());
                 return hash;
             }

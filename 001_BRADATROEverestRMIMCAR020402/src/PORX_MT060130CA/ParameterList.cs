@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using BRADATRO.Everest.Attributes;
 using BRADATRO.Everest.Interfaces;
 using BRADATRO.Everest.RMIM.CA.R020402.RIM;
@@ -222,11 +223,11 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060130CA
                 int hash = 1;
                 hash = (hash * 17) + (this.AdministrationEffectivePeriod == null ? 0 : this.AdministrationEffectivePeriod.GetHashCode());
                 hash = (hash * 17) + (this.AmendedInTimeRange == null ? 0 : this.AmendedInTimeRange.GetHashCode());
-                hash = (hash * 17) + (this.CareCompositionID == null ? 0 : this.CareCompositionID.GetHashCode());
-                hash = (hash * 17) + (this.CareCompositionType == null ? 0 : this.CareCompositionType.GetHashCode());
+                hash = (hash * 17) + (this.CareCompositionID == null ? 0 : this.CareCompositionID.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+                hash = (hash * 17) + (this.CareCompositionType == null ? 0 : this.CareCompositionType.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
                 hash = (hash * 17) + (this.IssueFilterCode == null ? 0 : this.IssueFilterCode.GetHashCode());
                 hash = (hash * 17) + (this.MostRecentByDrugIndicator == null ? 0 : this.MostRecentByDrugIndicator.GetHashCode());
-                hash = (hash * 17) + (this.RxDispenseIndicator == null ? 0 : this.RxDispenseIndicator.GetHashCode());
+                hash = (hash * 17) + (this.RxDispenseIndicator == null ? 0 : this.RxDispenseIndicator.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
                 return hash;
             }
         }

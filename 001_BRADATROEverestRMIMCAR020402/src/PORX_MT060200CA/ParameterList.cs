@@ -8,6 +8,7 @@ using BRADATRO.Everest.DataTypes.Interfaces;
 using BRADATRO.Everest.Exceptions;
 using BRADATRO.Everest;
 using System.ComponentModel;
+using System.Linq;
 using BRADATRO.Everest.RMIM.CA.R020402.Vocabulary;
 
 namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060200CA
@@ -200,8 +201,8 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT060200CA
             unchecked {
                 hash = hash * 17 + (this.AdministrationEffectivePeriod == null ? 0 : this.AdministrationEffectivePeriod.GetHashCode());
                 hash = hash * 17 + (this.AmendedInTimeRange == null ? 0 : this.AmendedInTimeRange.GetHashCode());
-                hash = hash * 17 + (this.CareCompositionID == null ? 0 : this.CareCompositionID.GetHashCode());
-                hash = hash * 17 + (this.CareCompositionType == null ? 0 : this.CareCompositionType.GetHashCode());
+                hash = hash * 17 + (this.CareCompositionID == null ? 0 : this.CareCompositionID.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+                hash = hash * 17 + (this.CareCompositionType == null ? 0 : this.CareCompositionType.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
                 hash = hash * 17 + (this.IssueFilterCode == null ? 0 : this.IssueFilterCode.GetHashCode());
                 hash = hash * 17 + (this.MostRecentByDrugIndicator == null ? 0 : this.MostRecentByDrugIndicator.GetHashCode());
             }

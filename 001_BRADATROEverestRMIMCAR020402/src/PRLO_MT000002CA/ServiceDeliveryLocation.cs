@@ -384,10 +384,10 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PRLO_MT000002CA
                 hash = hash * 17 + (this.StatusCode == null ? 0 : this.StatusCode.GetHashCode());
                 hash = hash * 17 + (this.Location == null ? 0 : this.Location.GetHashCode());
                 hash = hash * 17 + (this.ServiceProviderOrganization == null ? 0 : this.ServiceProviderOrganization.GetHashCode());
-                hash = hash * 17 + (this.SubjectOf == null ? 0 : this.SubjectOf.GetHashCode());
-                hash = hash * 17 + (this.LocationOf == null ? 0 : this.LocationOf.GetHashCode());
-                hash = hash * 17 + (this.DirectAuthorityOver == null ? 0 : this.DirectAuthorityOver.GetHashCode());
-                hash = hash * 17 + (this.Part == null ? 0 : this.Part.GetHashCode());
+                hash = hash * 17 + (this.SubjectOf == null ? 0 : this.SubjectOf.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+                hash = hash * 17 + (this.LocationOf == null ? 0 : this.LocationOf.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+                hash = hash * 17 + (this.DirectAuthorityOver == null ? 0 : this.DirectAuthorityOver.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+                hash = hash * 17 + (this.Part == null ? 0 : this.Part.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
                 hash = hash * 17 + (this.IndirectAuthority == null ? 0 : this.IndirectAuthority.GetHashCode());
                 hash = hash * 17 + (this.PartOf == null ? 0 : this.PartOf.GetHashCode());
                 return hash;

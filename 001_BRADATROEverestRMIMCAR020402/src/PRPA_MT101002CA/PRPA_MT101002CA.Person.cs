@@ -9,6 +9,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PRPA_MT101002CA {
     using BRADATRO.Everest.RMIM.CA.R020402.RIM;
     using BRADATRO.Everest.RMIM.CA.R020402.PRPA_MT101104CA;
 using System.CodeDom.Compiler;
+using System.Linq;
     
     /// <summary>
     /// Client - Person
@@ -110,9 +111,9 @@ public class Person : BRADATRO.Everest.RMIM.CA.R020402.RIM.InfrastructureRoot, B
             retVal = retVal * 17 + (this.MultipleBirthInd == null ? 0 : this.MultipleBirthInd.GetHashCode());
             retVal = retVal * 17 + (this.MultipleBirthOrderNumber == null ? 0 : this.MultipleBirthOrderNumber.GetHashCode());
             retVal = retVal * 17 + (this.Addr == null ? 0 : this.Addr.GetHashCode());
-            retVal = retVal * 17 + (this.AsOtherIDs == null ? 0 : this.AsOtherIDs.GetHashCode());
-            retVal = retVal * 17 + (this.PersonalRelationship == null ? 0 : this.PersonalRelationship.GetHashCode());
-            retVal = retVal * 17 + (this.LanguageCommunication == null ? 0 : this.LanguageCommunication.GetHashCode());
+            retVal = retVal * 17 + (this.AsOtherIDs == null ? 0 : this.AsOtherIDs.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+            retVal = retVal * 17 + (this.PersonalRelationship == null ? 0 : this.PersonalRelationship.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+            retVal = retVal * 17 + (this.LanguageCommunication == null ? 0 : this.LanguageCommunication.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
             return retVal;
         }
     }

@@ -164,7 +164,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.RCMR_MT010001CA
                 retVal = 17 * retVal + (this.ClassCode == null ? 0 : this.ClassCode.GetHashCode());
                 retVal = 17 * retVal + (this.MoodCode == null ? 0 : this.MoodCode.GetHashCode());
                 retVal = 17 * retVal + (this.Receiver == null ? 0 : this.Receiver.GetHashCode());
-                retVal = 17 * retVal + (this.Subject == null ? 0 : this.Subject.GetHashCode());
+                retVal = 17 * retVal + (this.Subject == null ? 0 : this.Subject.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
             }
             return retVal;
         }

@@ -511,16 +511,16 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.REPC_MT610001CA
                 hashCode = (hashCode * 17) + (this.StatusCode == null ? 0 : this.StatusCode.GetHashCode());
                 hashCode = (hashCode * 17) + (this.EffectiveTime == null ? 0 : this.EffectiveTime.GetHashCode());
                 hashCode = (hashCode * 17) + (this.ConfidentialityCode == null ? 0 : this.ConfidentialityCode.GetHashCode());
-                hashCode = (hashCode * 17) + (this.Performer == null ? 0 : this.Performer.GetHashCode());
+                hashCode = (hashCode * 17) + (this.Performer == null ? 0 : this.Performer.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
                 hashCode = (hashCode * 17) + (this.Informant == null ? 0 : this.Informant.GetHashCode());
                 hashCode = (hashCode * 17) + (this.Location == null ? 0 : this.Location.GetHashCode());
                 hashCode = (hashCode * 17) + (this.InFulfillmentOf == null ? 0 : this.InFulfillmentOf.GetHashCode());
-                hashCode = (hashCode * 17) + (this.Definition == null ? 0 : this.Definition.GetHashCode());
-                hashCode = (hashCode * 17) + (this.Predecessor == null ? 0 : this.Predecessor.GetHashCode());
-                hashCode = (hashCode * 17) + (this.Reason == null ? 0 : this.Reason.GetHashCode());
+                hashCode = (hashCode * 17) + (this.Definition == null ? 0 : this.Definition.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+                hashCode = (hashCode * 17) + (this.Predecessor == null ? 0 : this.Predecessor.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
+                hashCode = (hashCode * 17) + (this.Reason == null ? 0 : this.Reason.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
                 hashCode = (hashCode * 17) + (this.SubjectOf1 == null ? 0 : this.SubjectOf1.GetHashCode());
                 hashCode = (hashCode * 17) + (this.SubjectOf2 == null ? 0 : this.SubjectOf2.GetHashCode());
-                hashCode = (hashCode * 17) + (this.ComponentOf == null ? 0 : this.ComponentOf.GetHashCode());
+                hashCode = (hashCode * 17) + (this.ComponentOf == null ? 0 : this.ComponentOf.Aggregate(0, (h, e) => 17 * h + (e == null ? 0 : e.GetHashCode())));
             }
             return hashCode;
         }
