@@ -48,6 +48,7 @@ namespace BRADATRO.Tests
         private static void AssertEqualsAndClone(object built, object same, object changed)
         {
             Assert.True(built.Equals(same));
+            Assert.Equal(built.GetHashCode(), same.GetHashCode());
             Assert.False(built.Equals(changed));
             object copy = ((ICloneable)built).Clone();
             Assert.NotSame(built, copy);
@@ -213,6 +214,10 @@ namespace BRADATRO.Tests
             Assert.False(new F700717.ControlActEvent<Registered>(Id("E1"), Code("PRPA_TE101999CA")).Validate());
             AssertEqualsAndClone(act, new F700717.ControlActEvent<Registered>(Id("E1"), Code("PRPA_TE101999CA"), Registration()),
                 new F700717.ControlActEvent<Registered>(Id("E1"), Code("PRPA_TE101998CA"), Registration()));
+            F700717.ControlActEvent<Registered> noReplacements = new F700717.ControlActEvent<Registered>(Id("E1"), Code("PRPA_TE101999CA"), Registration());
+            noReplacements.Subject.RegistrationEvent.ReplacementOf = null;
+            Assert.False(act.Equals(noReplacements));
+            Assert.False(noReplacements.Equals(act));
         }
 
         private static Q120008.ControlActEvent<C260022.DetectedIssueEvent, Drugs> QueryAct(int total)

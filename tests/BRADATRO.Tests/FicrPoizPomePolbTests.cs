@@ -38,6 +38,7 @@ namespace BRADATRO.Tests
             if (missingPart != null)
                 Assert.False(missingPart.Validate());
             Assert.True(a.Equals(build("A")));
+            Assert.Equal(a.GetHashCode(), build("A").GetHashCode());
             Assert.False(a.Equals(build("B")));
             Assert.True(a.Equals(a.Clone()));
         }

@@ -22,6 +22,7 @@ namespace BRADATRO.Tests
         private static void AssertEqualsAndClone(object a, object b, object changed)
         {
             Assert.True(a.Equals(b));
+            Assert.Equal(a.GetHashCode(), b.GetHashCode());
             Assert.False(a.Equals(changed));
             Assert.True(a.Equals(((ICloneable)a).Clone()));
         }

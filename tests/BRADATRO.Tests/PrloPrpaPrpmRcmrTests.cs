@@ -34,6 +34,7 @@ namespace BRADATRO.Tests
         private static void AssertEqualsAndClone(object a, object same, object changed)
         {
             Assert.True(a.Equals(same));
+            Assert.Equal(a.GetHashCode(), same.GetHashCode());
             Assert.False(a.Equals(changed));
             Assert.True(a.Equals(((ICloneable)a).Clone()));
         }

@@ -88,6 +88,7 @@ namespace BRADATRO.Tests
             Assert.True(a.Validate());
             Assert.False(missingPart.Validate());
             Assert.True(a.Equals(build("A")));
+            Assert.Equal(a.GetHashCode(), build("A").GetHashCode());
             Assert.False(a.Equals(build("B")));
             Assert.True(a.Equals(a.Clone()));
         }
