@@ -27,7 +27,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT240003CA
         /// <summary>
         /// typeCode
         /// </summary>
-        [PropertyAttribute(Name = "typeCode", PropertyType = PropertyAttribute.AttributeAttributeType.Structural, Conformance = PropertyAttribute.AttributeConformanceType.Mandatory, DefaultUpdateMode = UpdateMode.Undefined, FixedValue="SBJ", SortKey=(int)0, SupplierDomain="2.16.840.1.113883.5.90")]
+        [PropertyAttribute(Name = "typeCode", PropertyType = PropertyAttribute.AttributeAttributeType.Structural, Conformance = PropertyAttribute.AttributeConformanceType.Mandatory, DefaultUpdateMode = UpdateMode.Undefined, FixedValue="SBJ", SortKey=0, SupplierDomain="2.16.840.1.113883.5.90")]
         [RealizationAttribute(Name="typeCode")]
         [System.ComponentModel.DescriptionAttribute("typeCode")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -51,7 +51,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT240003CA
         /// <summary>
         /// position
         /// </summary>
-        [PropertyAttribute(Name="position", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable, Conformance=PropertyAttribute.AttributeConformanceType.Optional, SortKey=(int)1, FixedValue="POS")]
+        [PropertyAttribute(Name="position", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable, Conformance=PropertyAttribute.AttributeConformanceType.Optional, SortKey=1, FixedValue="POS")]
         [RealizationAttribute(Name="act")]
         [System.ComponentModel.DescriptionAttribute("position")]
         [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]

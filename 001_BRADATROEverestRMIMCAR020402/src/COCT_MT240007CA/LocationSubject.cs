@@ -37,7 +37,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT240007CA
         /// <summary>
         /// classCode
         /// </summary>
-        [PropertyAttribute(Name = "classCode", PropertyType = PropertyAttribute.AttributeAttributeType.Structural, Conformance = PropertyAttribute.AttributeConformanceType.Mandatory, DefaultUpdateMode = UpdateMode.Undefined, FixedValue="SDLOC", SortKey=(int)0, SupplierDomain="2.16.840.1.113883.5.110")]
+        [PropertyAttribute(Name = "classCode", PropertyType = PropertyAttribute.AttributeAttributeType.Structural, Conformance = PropertyAttribute.AttributeConformanceType.Mandatory, DefaultUpdateMode = UpdateMode.Undefined, FixedValue="SDLOC", SortKey=0, SupplierDomain="2.16.840.1.113883.5.110")]
         [RealizationAttribute(Name="classCode")]
         [System.ComponentModel.DescriptionAttribute("classCode")]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -61,7 +61,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT240007CA
         /// <summary>
         /// C:Service Location Identifier
         /// </summary>
-        [PropertyAttribute(Name="id", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=PropertyAttribute.AttributeConformanceType.Required, ImposeFlavorId="II.PUBLIC", DefaultUpdateMode = UpdateMode.Undefined, SortKey=(int)1)]
+        [PropertyAttribute(Name="id", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=PropertyAttribute.AttributeConformanceType.Required, ImposeFlavorId="II.PUBLIC", DefaultUpdateMode = UpdateMode.Undefined, SortKey=1)]
         [RealizationAttribute(Name="id")]
         [System.ComponentModel.DescriptionAttribute("C:Service Location Identifier")]
         [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
@@ -76,7 +76,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT240007CA
         /// <summary>
         /// A: Service Location Type
         /// </summary>
-        [PropertyAttribute(Name="code", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SupplierDomain="2.16.840.1.113883.5.111", DefaultUpdateMode = UpdateMode.Undefined, SortKey=(int)2)]
+        [PropertyAttribute(Name="code", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SupplierDomain="2.16.840.1.113883.5.111", DefaultUpdateMode = UpdateMode.Undefined, SortKey=2)]
         [RealizationAttribute(Name="code")]
         [System.ComponentModel.DescriptionAttribute("A: Service Location Type")]
         [System.ComponentModel.TypeConverter(typeof(BRADATRO.Everest.Design.DataTypeConverter))]
@@ -90,7 +90,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT240007CA
         /// <summary>
         /// D:Service Location Address
         /// </summary>
-        [PropertyAttribute(Name="addr", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=PropertyAttribute.AttributeConformanceType.Populated, ImposeFlavorId="AD.BASIC", DefaultUpdateMode = UpdateMode.Undefined, SortKey=(int)3)]
+        [PropertyAttribute(Name="addr", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=PropertyAttribute.AttributeConformanceType.Populated, ImposeFlavorId="AD.BASIC", DefaultUpdateMode = UpdateMode.Undefined, SortKey=3)]
         [RealizationAttribute(Name="addr")]
         [System.ComponentModel.DescriptionAttribute("D:Service Location Address")]
         [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
@@ -105,7 +105,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT240007CA
         /// <summary>
         /// E:Service Location Phones and E-mails
         /// </summary>
-        [PropertyAttribute(Name="telecom", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=PropertyAttribute.AttributeConformanceType.Populated, MinOccurs=(int)1, MaxOccurs=(int)5, DefaultUpdateMode = UpdateMode.Undefined, SortKey=(int)4)]
+        [PropertyAttribute(Name="telecom", PropertyType=PropertyAttribute.AttributeAttributeType.NonStructural, Conformance=PropertyAttribute.AttributeConformanceType.Populated, MinOccurs=1, MaxOccurs=5, DefaultUpdateMode = UpdateMode.Undefined, SortKey=4)]
         [RealizationAttribute(Name="telecom")]
         [System.ComponentModel.DescriptionAttribute("E:Service Location Phones and E-mails")]
         [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
@@ -120,7 +120,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT240007CA
         /// <summary>
         /// location
         /// </summary>
-        [PropertyAttribute(Name="location", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=(int)5)]
+        [PropertyAttribute(Name="location", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable, Conformance=PropertyAttribute.AttributeConformanceType.Mandatory, SortKey=5)]
         [RealizationAttribute(Name="player")]
         [System.ComponentModel.DescriptionAttribute("location")]
         [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
@@ -136,7 +136,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.COCT_MT240007CA
         /// <summary>
         /// subjectOf
         /// </summary>
-        [PropertyAttribute(Name="subjectOf", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable, Conformance=PropertyAttribute.AttributeConformanceType.Optional, MinOccurs=(int)0, MaxOccurs=(int)5, SortKey=(int)6)]
+        [PropertyAttribute(Name="subjectOf", PropertyType=PropertyAttribute.AttributeAttributeType.Traversable, Conformance=PropertyAttribute.AttributeConformanceType.Optional, MinOccurs=0, MaxOccurs=5, SortKey=6)]
         [RealizationAttribute(Name="participation")]
         [System.ComponentModel.DescriptionAttribute("subjectOf")]
         [System.ComponentModel.TypeConverter(typeof(System.ComponentModel.ExpandableObjectConverter))]
