@@ -43,6 +43,7 @@ namespace BRADATRO.Tests
                 new MT010140.Location(Place()), new MT010140.InFulfillmentOf(new MT010140.SupplyEvent(new PQ(qty, "mg"))), new MT010140.Component6());
             Assert.True(build(1m).Validate());
             Assert.False(new MT010140.SupplyRequest(new MT010140.Component6()).Validate());
+            Assert.Equal(new CS<ActRelationshipSubset>(ActRelationshipSubset.FirstKnown), build(1m).Fulfillment[0].SubsetCode);
             AssertEqualsAndClone(build(1m), build(1m), build(2m));
         }
 

@@ -63,7 +63,7 @@ namespace BRADATRO.Everest.RMIM.CA.R020402.PORX_MT010140CA
         /// <summary>
         /// Internal member for property <see cref="SubsetCode"/>
         /// </summary>
-        private BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipSubset> __subsetCode = ((BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipSubset>)(BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipSubset.FutureSummary));
+        private BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipSubset> __subsetCode = ((BRADATRO.Everest.DataTypes.CS<BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipSubset>)(BRADATRO.Everest.RMIM.CA.R020402.Vocabulary.ActRelationshipSubset.FirstKnown));
         
         private readonly object m_objectRefId = new object();
         /// <summary>
